@@ -1,0 +1,1123 @@
+namespace Ten95_Mate
+{
+    public partial class XtraReport_1095_C_Employee : DevExpress.XtraReports.UI.XtraReport
+    {
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Name_Mid_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Name_Last_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Name_Mid;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Name_Last;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Mid_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_Last_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_SSN_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Name_First_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_PlanStartMonth;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_EnvAdd_RecipientAddress2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_EnvAdd_RecipientAddress1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_EnvAdd_RecipientName;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_EnvAdd_CompanyAddress2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_EnvAdd_CompanyAddress1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_EnvAdd_CompanyName;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_16;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_18;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_14;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_13;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_12;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_11;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_10;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_9;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_8;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_7;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_SafeHarborCode_All;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_EmployeeShare_All;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Coverage_CoverageCode_All;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_City;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_State;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_CountryAndZip;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_Name;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_Address;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_City;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_State;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_Contact_Phone;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_CountryAndZip;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Company_ID;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Self_Insured;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_12_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_11_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_10_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_9_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_8_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_7_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_6_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_5_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_4_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_3_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_2_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_1_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Individual_Covered_All_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_DOB_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_Name_First_6;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_1;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_4;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Individual_SSN_5;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Address;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Corrected;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_CheckBox_Void;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_SSN;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel_Employee_Name_First;
+
+        #region Designer
+
+        private void InitializeComponentPart2()
+        {
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrLabel_Employee_Name_Mid_2,
+            this.xrLabel_Employee_Name_Last_2,
+            this.xrLabel_Employee_Name_Mid,
+            this.xrLabel_Employee_Name_Last,
+            this.xrLabel_Individual_Name_Mid_13,
+            this.xrLabel_Individual_Name_Mid_14,
+            this.xrLabel_Individual_Name_Mid_15,
+            this.xrLabel_Individual_Name_Mid_16,
+            this.xrLabel_Individual_Name_Mid_17,
+            this.xrLabel_Individual_Name_Mid_18,
+            this.xrLabel_Individual_Name_Mid_7,
+            this.xrLabel_Individual_Name_Mid_8,
+            this.xrLabel_Individual_Name_Mid_9,
+            this.xrLabel_Individual_Name_Mid_10,
+            this.xrLabel_Individual_Name_Mid_11,
+            this.xrLabel_Individual_Name_Mid_12,
+            this.xrLabel_Individual_Name_Mid_6,
+            this.xrLabel_Individual_Name_Mid_5,
+            this.xrLabel_Individual_Name_Mid_4,
+            this.xrLabel_Individual_Name_Mid_3,
+            this.xrLabel_Individual_Name_Mid_2,
+            this.xrLabel_Individual_Name_Mid_1,
+            this.xrLabel_Individual_Name_Last_13,
+            this.xrLabel_Individual_Name_Last_14,
+            this.xrLabel_Individual_Name_Last_15,
+            this.xrLabel_Individual_Name_Last_16,
+            this.xrLabel_Individual_Name_Last_17,
+            this.xrLabel_Individual_Name_Last_18,
+            this.xrLabel_Individual_Name_Last_12,
+            this.xrLabel_Individual_Name_Last_8,
+            this.xrLabel_Individual_Name_Last_9,
+            this.xrLabel_Individual_Name_Last_10,
+            this.xrLabel_Individual_Name_Last_11,
+            this.xrLabel_Individual_Name_Last_7,
+            this.xrLabel_Individual_Name_Last_6,
+            this.xrLabel_Individual_Name_Last_2,
+            this.xrLabel_Individual_Name_Last_3,
+            this.xrLabel_Individual_Name_Last_4,
+            this.xrLabel_Individual_Name_Last_5,
+            this.xrLabel_Individual_Name_Last_1,
+            this.xrLabel_Employee_SSN_2,
+            this.xrLabel_Employee_Name_First_2,
+            this.xrLabel_Coverage_PlanStartMonth,
+            this.xrLabel_EnvAdd_RecipientAddress2,
+            this.xrLabel_EnvAdd_RecipientAddress1,
+            this.xrLabel_EnvAdd_RecipientName,
+            this.xrLabel_EnvAdd_CompanyAddress2,
+            this.xrLabel_EnvAdd_CompanyAddress1,
+            this.xrLabel_EnvAdd_CompanyName,
+            this.xrLabel_Individual_Name_First_18,
+            this.xrLabel_Individual_Name_First_17,
+            this.xrLabel_Individual_Name_First_16,
+            this.xrLabel_Individual_Name_First_15,
+            this.xrLabel_Individual_SSN_15,
+            this.xrLabel_Individual_SSN_16,
+            this.xrLabel_Individual_SSN_17,
+            this.xrLabel_Individual_SSN_18,
+            this.xrLabel_Individual_DOB_15,
+            this.xrLabel_Individual_DOB_16,
+            this.xrLabel_Individual_DOB_17,
+            this.xrLabel_Individual_DOB_18,
+            this.xrLabel_CheckBox_Individual_Covered_All_15,
+            this.xrLabel_CheckBox_Individual_Covered_All_16,
+            this.xrLabel_CheckBox_Individual_Covered_All_17,
+            this.xrLabel_CheckBox_Individual_Covered_All_18,
+            this.xrLabel_CheckBox_Individual_Covered_1_15,
+            this.xrLabel_CheckBox_Individual_Covered_1_16,
+            this.xrLabel_CheckBox_Individual_Covered_1_17,
+            this.xrLabel_CheckBox_Individual_Covered_1_18,
+            this.xrLabel_CheckBox_Individual_Covered_2_15,
+            this.xrLabel_CheckBox_Individual_Covered_2_16,
+            this.xrLabel_CheckBox_Individual_Covered_2_17,
+            this.xrLabel_CheckBox_Individual_Covered_2_18,
+            this.xrLabel_CheckBox_Individual_Covered_3_15,
+            this.xrLabel_CheckBox_Individual_Covered_3_16,
+            this.xrLabel_CheckBox_Individual_Covered_3_17,
+            this.xrLabel_CheckBox_Individual_Covered_3_18,
+            this.xrLabel_CheckBox_Individual_Covered_4_15,
+            this.xrLabel_CheckBox_Individual_Covered_4_16,
+            this.xrLabel_CheckBox_Individual_Covered_4_17,
+            this.xrLabel_CheckBox_Individual_Covered_4_18,
+            this.xrLabel_CheckBox_Individual_Covered_5_15,
+            this.xrLabel_CheckBox_Individual_Covered_5_16,
+            this.xrLabel_CheckBox_Individual_Covered_5_17,
+            this.xrLabel_CheckBox_Individual_Covered_5_18,
+            this.xrLabel_CheckBox_Individual_Covered_6_15,
+            this.xrLabel_CheckBox_Individual_Covered_6_16,
+            this.xrLabel_CheckBox_Individual_Covered_6_17,
+            this.xrLabel_CheckBox_Individual_Covered_6_18,
+            this.xrLabel_CheckBox_Individual_Covered_7_15,
+            this.xrLabel_CheckBox_Individual_Covered_7_16,
+            this.xrLabel_CheckBox_Individual_Covered_7_17,
+            this.xrLabel_CheckBox_Individual_Covered_7_18,
+            this.xrLabel_CheckBox_Individual_Covered_8_15,
+            this.xrLabel_CheckBox_Individual_Covered_8_16,
+            this.xrLabel_CheckBox_Individual_Covered_8_17,
+            this.xrLabel_CheckBox_Individual_Covered_8_18,
+            this.xrLabel_CheckBox_Individual_Covered_9_15,
+            this.xrLabel_CheckBox_Individual_Covered_9_16,
+            this.xrLabel_CheckBox_Individual_Covered_9_17,
+            this.xrLabel_CheckBox_Individual_Covered_9_18,
+            this.xrLabel_CheckBox_Individual_Covered_10_15,
+            this.xrLabel_CheckBox_Individual_Covered_10_16,
+            this.xrLabel_CheckBox_Individual_Covered_10_17,
+            this.xrLabel_CheckBox_Individual_Covered_10_18,
+            this.xrLabel_CheckBox_Individual_Covered_11_15,
+            this.xrLabel_CheckBox_Individual_Covered_11_16,
+            this.xrLabel_CheckBox_Individual_Covered_11_17,
+            this.xrLabel_CheckBox_Individual_Covered_11_18,
+            this.xrLabel_CheckBox_Individual_Covered_12_15,
+            this.xrLabel_CheckBox_Individual_Covered_12_16,
+            this.xrLabel_CheckBox_Individual_Covered_12_17,
+            this.xrLabel_CheckBox_Individual_Covered_12_18,
+            this.xrLabel_Individual_Name_First_11,
+            this.xrLabel_CheckBox_Individual_Covered_12_12,
+            this.xrLabel_CheckBox_Individual_Covered_12_13,
+            this.xrLabel_CheckBox_Individual_Covered_12_14,
+            this.xrLabel_CheckBox_Individual_Covered_11_14,
+            this.xrLabel_CheckBox_Individual_Covered_11_13,
+            this.xrLabel_CheckBox_Individual_Covered_11_12,
+            this.xrLabel_CheckBox_Individual_Covered_11_11,
+            this.xrLabel_CheckBox_Individual_Covered_10_11,
+            this.xrLabel_CheckBox_Individual_Covered_10_12,
+            this.xrLabel_CheckBox_Individual_Covered_10_13,
+            this.xrLabel_CheckBox_Individual_Covered_10_14,
+            this.xrLabel_CheckBox_Individual_Covered_9_14,
+            this.xrLabel_CheckBox_Individual_Covered_9_13,
+            this.xrLabel_CheckBox_Individual_Covered_9_12,
+            this.xrLabel_CheckBox_Individual_Covered_9_11,
+            this.xrLabel_CheckBox_Individual_Covered_8_11,
+            this.xrLabel_CheckBox_Individual_Covered_8_12,
+            this.xrLabel_CheckBox_Individual_Covered_8_13,
+            this.xrLabel_CheckBox_Individual_Covered_8_14,
+            this.xrLabel_CheckBox_Individual_Covered_7_14,
+            this.xrLabel_CheckBox_Individual_Covered_7_13,
+            this.xrLabel_CheckBox_Individual_Covered_7_12,
+            this.xrLabel_CheckBox_Individual_Covered_7_11,
+            this.xrLabel_CheckBox_Individual_Covered_6_11,
+            this.xrLabel_CheckBox_Individual_Covered_6_12,
+            this.xrLabel_CheckBox_Individual_Covered_6_13,
+            this.xrLabel_CheckBox_Individual_Covered_6_14,
+            this.xrLabel_CheckBox_Individual_Covered_5_14,
+            this.xrLabel_CheckBox_Individual_Covered_5_13,
+            this.xrLabel_CheckBox_Individual_Covered_5_12,
+            this.xrLabel_CheckBox_Individual_Covered_5_11,
+            this.xrLabel_CheckBox_Individual_Covered_4_11,
+            this.xrLabel_CheckBox_Individual_Covered_4_12,
+            this.xrLabel_CheckBox_Individual_Covered_4_13,
+            this.xrLabel_CheckBox_Individual_Covered_4_14,
+            this.xrLabel_CheckBox_Individual_Covered_3_14,
+            this.xrLabel_CheckBox_Individual_Covered_3_13,
+            this.xrLabel_CheckBox_Individual_Covered_3_12,
+            this.xrLabel_CheckBox_Individual_Covered_3_11,
+            this.xrLabel_CheckBox_Individual_Covered_2_11,
+            this.xrLabel_CheckBox_Individual_Covered_2_12,
+            this.xrLabel_CheckBox_Individual_Covered_2_13,
+            this.xrLabel_CheckBox_Individual_Covered_2_14,
+            this.xrLabel_CheckBox_Individual_Covered_1_14,
+            this.xrLabel_CheckBox_Individual_Covered_1_13,
+            this.xrLabel_CheckBox_Individual_Covered_1_12,
+            this.xrLabel_CheckBox_Individual_Covered_1_11,
+            this.xrLabel_CheckBox_Individual_Covered_All_11,
+            this.xrLabel_CheckBox_Individual_Covered_All_12,
+            this.xrLabel_CheckBox_Individual_Covered_All_13,
+            this.xrLabel_CheckBox_Individual_Covered_All_14,
+            this.xrLabel_Individual_DOB_14,
+            this.xrLabel_Individual_DOB_13,
+            this.xrLabel_Individual_DOB_12,
+            this.xrLabel_Individual_DOB_11,
+            this.xrLabel_Individual_SSN_11,
+            this.xrLabel_Individual_SSN_12,
+            this.xrLabel_Individual_SSN_13,
+            this.xrLabel_Individual_SSN_14,
+            this.xrLabel_Individual_Name_First_14,
+            this.xrLabel_Individual_Name_First_13,
+            this.xrLabel_Individual_Name_First_12,
+            this.xrLabel_CheckBox_Individual_Covered_12_11,
+            this.xrLabel_Individual_Name_First_9,
+            this.xrLabel_Individual_SSN_9,
+            this.xrLabel_Individual_DOB_9,
+            this.xrLabel_CheckBox_Individual_Covered_All_9,
+            this.xrLabel_CheckBox_Individual_Covered_1_9,
+            this.xrLabel_CheckBox_Individual_Covered_2_9,
+            this.xrLabel_CheckBox_Individual_Covered_3_9,
+            this.xrLabel_CheckBox_Individual_Covered_4_9,
+            this.xrLabel_CheckBox_Individual_Covered_5_9,
+            this.xrLabel_CheckBox_Individual_Covered_6_9,
+            this.xrLabel_CheckBox_Individual_Covered_7_9,
+            this.xrLabel_CheckBox_Individual_Covered_8_9,
+            this.xrLabel_CheckBox_Individual_Covered_9_9,
+            this.xrLabel_CheckBox_Individual_Covered_10_9,
+            this.xrLabel_CheckBox_Individual_Covered_11_9,
+            this.xrLabel_CheckBox_Individual_Covered_12_9,
+            this.xrLabel_Individual_Name_First_10,
+            this.xrLabel_Individual_SSN_10,
+            this.xrLabel_Individual_DOB_10,
+            this.xrLabel_CheckBox_Individual_Covered_All_10,
+            this.xrLabel_CheckBox_Individual_Covered_1_10,
+            this.xrLabel_CheckBox_Individual_Covered_2_10,
+            this.xrLabel_CheckBox_Individual_Covered_3_10,
+            this.xrLabel_CheckBox_Individual_Covered_4_10,
+            this.xrLabel_CheckBox_Individual_Covered_5_10,
+            this.xrLabel_CheckBox_Individual_Covered_6_10,
+            this.xrLabel_CheckBox_Individual_Covered_7_10,
+            this.xrLabel_CheckBox_Individual_Covered_8_10,
+            this.xrLabel_CheckBox_Individual_Covered_9_10,
+            this.xrLabel_CheckBox_Individual_Covered_10_10,
+            this.xrLabel_CheckBox_Individual_Covered_11_10,
+            this.xrLabel_CheckBox_Individual_Covered_12_10,
+            this.xrLabel_Individual_Name_First_8,
+            this.xrLabel_Individual_SSN_8,
+            this.xrLabel_Individual_DOB_8,
+            this.xrLabel_CheckBox_Individual_Covered_All_8,
+            this.xrLabel_CheckBox_Individual_Covered_1_8,
+            this.xrLabel_CheckBox_Individual_Covered_2_8,
+            this.xrLabel_CheckBox_Individual_Covered_3_8,
+            this.xrLabel_CheckBox_Individual_Covered_4_8,
+            this.xrLabel_CheckBox_Individual_Covered_5_8,
+            this.xrLabel_CheckBox_Individual_Covered_6_8,
+            this.xrLabel_CheckBox_Individual_Covered_7_8,
+            this.xrLabel_CheckBox_Individual_Covered_8_8,
+            this.xrLabel_CheckBox_Individual_Covered_9_8,
+            this.xrLabel_CheckBox_Individual_Covered_10_8,
+            this.xrLabel_CheckBox_Individual_Covered_11_8,
+            this.xrLabel_CheckBox_Individual_Covered_12_8,
+            this.xrLabel_CheckBox_Individual_Covered_12_7,
+            this.xrLabel_Individual_SSN_7,
+            this.xrLabel_Individual_DOB_7,
+            this.xrLabel_CheckBox_Individual_Covered_All_7,
+            this.xrLabel_CheckBox_Individual_Covered_1_7,
+            this.xrLabel_CheckBox_Individual_Covered_2_7,
+            this.xrLabel_CheckBox_Individual_Covered_3_7,
+            this.xrLabel_CheckBox_Individual_Covered_4_7,
+            this.xrLabel_CheckBox_Individual_Covered_5_7,
+            this.xrLabel_CheckBox_Individual_Covered_6_7,
+            this.xrLabel_CheckBox_Individual_Covered_7_7,
+            this.xrLabel_CheckBox_Individual_Covered_8_7,
+            this.xrLabel_CheckBox_Individual_Covered_9_7,
+            this.xrLabel_CheckBox_Individual_Covered_10_7,
+            this.xrLabel_CheckBox_Individual_Covered_11_7,
+            this.xrLabel_Individual_Name_First_7,
+            this.xrLabel_Coverage_SafeHarborCode_12,
+            this.xrLabel_Coverage_EmployeeShare_12,
+            this.xrLabel_Coverage_CoverageCode_12,
+            this.xrLabel_Coverage_SafeHarborCode_11,
+            this.xrLabel_Coverage_EmployeeShare_11,
+            this.xrLabel_Coverage_CoverageCode_11,
+            this.xrLabel_Coverage_SafeHarborCode_10,
+            this.xrLabel_Coverage_EmployeeShare_10,
+            this.xrLabel_Coverage_CoverageCode_10,
+            this.xrLabel_Coverage_SafeHarborCode_9,
+            this.xrLabel_Coverage_EmployeeShare_9,
+            this.xrLabel_Coverage_CoverageCode_9,
+            this.xrLabel_Coverage_CoverageCode_8,
+            this.xrLabel_Coverage_EmployeeShare_8,
+            this.xrLabel_Coverage_SafeHarborCode_8,
+            this.xrLabel_Coverage_SafeHarborCode_7,
+            this.xrLabel_Coverage_EmployeeShare_7,
+            this.xrLabel_Coverage_CoverageCode_7,
+            this.xrLabel_Coverage_SafeHarborCode_6,
+            this.xrLabel_Coverage_EmployeeShare_6,
+            this.xrLabel_Coverage_CoverageCode_6,
+            this.xrLabel_Coverage_SafeHarborCode_5,
+            this.xrLabel_Coverage_EmployeeShare_5,
+            this.xrLabel_Coverage_CoverageCode_5,
+            this.xrLabel_Coverage_SafeHarborCode_4,
+            this.xrLabel_Coverage_EmployeeShare_4,
+            this.xrLabel_Coverage_CoverageCode_4,
+            this.xrLabel_Coverage_SafeHarborCode_3,
+            this.xrLabel_Coverage_EmployeeShare_3,
+            this.xrLabel_Coverage_CoverageCode_3,
+            this.xrLabel_Coverage_SafeHarborCode_2,
+            this.xrLabel_Coverage_EmployeeShare_2,
+            this.xrLabel_Coverage_CoverageCode_2,
+            this.xrLabel_Coverage_SafeHarborCode_1,
+            this.xrLabel_Coverage_EmployeeShare_1,
+            this.xrLabel_Coverage_CoverageCode_1,
+            this.xrLabel_Coverage_SafeHarborCode_All,
+            this.xrLabel_Coverage_EmployeeShare_All,
+            this.xrLabel_Coverage_CoverageCode_All,
+            this.xrLabel_Employee_City,
+            this.xrLabel_Employee_State,
+            this.xrLabel_Employee_CountryAndZip,
+            this.xrLabel_Company_Name,
+            this.xrLabel_Company_Address,
+            this.xrLabel_Company_City,
+            this.xrLabel_Company_State,
+            this.xrLabel_Company_Contact_Phone,
+            this.xrLabel_Company_CountryAndZip,
+            this.xrLabel_Company_ID,
+            this.xrLabel_CheckBox_Self_Insured,
+            this.xrLabel_CheckBox_Individual_Covered_12_5,
+            this.xrLabel_CheckBox_Individual_Covered_12_2,
+            this.xrLabel_CheckBox_Individual_Covered_12_3,
+            this.xrLabel_CheckBox_Individual_Covered_12_4,
+            this.xrLabel_CheckBox_Individual_Covered_12_1,
+            this.xrLabel_CheckBox_Individual_Covered_12_6,
+            this.xrLabel_CheckBox_Individual_Covered_11_5,
+            this.xrLabel_CheckBox_Individual_Covered_11_2,
+            this.xrLabel_CheckBox_Individual_Covered_11_3,
+            this.xrLabel_CheckBox_Individual_Covered_11_4,
+            this.xrLabel_CheckBox_Individual_Covered_11_1,
+            this.xrLabel_CheckBox_Individual_Covered_11_6,
+            this.xrLabel_CheckBox_Individual_Covered_10_5,
+            this.xrLabel_CheckBox_Individual_Covered_10_2,
+            this.xrLabel_CheckBox_Individual_Covered_10_3,
+            this.xrLabel_CheckBox_Individual_Covered_10_4,
+            this.xrLabel_CheckBox_Individual_Covered_10_1,
+            this.xrLabel_CheckBox_Individual_Covered_10_6,
+            this.xrLabel_CheckBox_Individual_Covered_9_5,
+            this.xrLabel_CheckBox_Individual_Covered_9_2,
+            this.xrLabel_CheckBox_Individual_Covered_9_3,
+            this.xrLabel_CheckBox_Individual_Covered_9_4,
+            this.xrLabel_CheckBox_Individual_Covered_9_1,
+            this.xrLabel_CheckBox_Individual_Covered_9_6,
+            this.xrLabel_CheckBox_Individual_Covered_8_5,
+            this.xrLabel_CheckBox_Individual_Covered_8_2,
+            this.xrLabel_CheckBox_Individual_Covered_8_3,
+            this.xrLabel_CheckBox_Individual_Covered_8_4,
+            this.xrLabel_CheckBox_Individual_Covered_8_1,
+            this.xrLabel_CheckBox_Individual_Covered_8_6,
+            this.xrLabel_CheckBox_Individual_Covered_7_5,
+            this.xrLabel_CheckBox_Individual_Covered_7_2,
+            this.xrLabel_CheckBox_Individual_Covered_7_3,
+            this.xrLabel_CheckBox_Individual_Covered_7_4,
+            this.xrLabel_CheckBox_Individual_Covered_7_1,
+            this.xrLabel_CheckBox_Individual_Covered_7_6,
+            this.xrLabel_CheckBox_Individual_Covered_6_5,
+            this.xrLabel_CheckBox_Individual_Covered_6_2,
+            this.xrLabel_CheckBox_Individual_Covered_6_3,
+            this.xrLabel_CheckBox_Individual_Covered_6_4,
+            this.xrLabel_CheckBox_Individual_Covered_6_1,
+            this.xrLabel_CheckBox_Individual_Covered_6_6,
+            this.xrLabel_CheckBox_Individual_Covered_5_5,
+            this.xrLabel_CheckBox_Individual_Covered_5_2,
+            this.xrLabel_CheckBox_Individual_Covered_5_3,
+            this.xrLabel_CheckBox_Individual_Covered_5_4,
+            this.xrLabel_CheckBox_Individual_Covered_5_1,
+            this.xrLabel_CheckBox_Individual_Covered_5_6,
+            this.xrLabel_CheckBox_Individual_Covered_4_5,
+            this.xrLabel_CheckBox_Individual_Covered_4_2,
+            this.xrLabel_CheckBox_Individual_Covered_4_3,
+            this.xrLabel_CheckBox_Individual_Covered_4_4,
+            this.xrLabel_CheckBox_Individual_Covered_4_1,
+            this.xrLabel_CheckBox_Individual_Covered_4_6,
+            this.xrLabel_CheckBox_Individual_Covered_3_5,
+            this.xrLabel_CheckBox_Individual_Covered_3_2,
+            this.xrLabel_CheckBox_Individual_Covered_3_3,
+            this.xrLabel_CheckBox_Individual_Covered_3_4,
+            this.xrLabel_CheckBox_Individual_Covered_3_1,
+            this.xrLabel_CheckBox_Individual_Covered_3_6,
+            this.xrLabel_CheckBox_Individual_Covered_2_5,
+            this.xrLabel_CheckBox_Individual_Covered_2_2,
+            this.xrLabel_CheckBox_Individual_Covered_2_3,
+            this.xrLabel_CheckBox_Individual_Covered_2_4,
+            this.xrLabel_CheckBox_Individual_Covered_2_1,
+            this.xrLabel_CheckBox_Individual_Covered_2_6,
+            this.xrLabel_CheckBox_Individual_Covered_1_6,
+            this.xrLabel_CheckBox_Individual_Covered_1_2,
+            this.xrLabel_CheckBox_Individual_Covered_1_3,
+            this.xrLabel_CheckBox_Individual_Covered_1_4,
+            this.xrLabel_CheckBox_Individual_Covered_1_5,
+            this.xrLabel_CheckBox_Individual_Covered_1_1,
+            this.xrLabel_CheckBox_Individual_Covered_All_6,
+            this.xrLabel_CheckBox_Individual_Covered_All_2,
+            this.xrLabel_CheckBox_Individual_Covered_All_3,
+            this.xrLabel_CheckBox_Individual_Covered_All_4,
+            this.xrLabel_CheckBox_Individual_Covered_All_5,
+            this.xrLabel_CheckBox_Individual_Covered_All_1,
+            this.xrLabel_Individual_DOB_1,
+            this.xrLabel_Individual_DOB_5,
+            this.xrLabel_Individual_DOB_4,
+            this.xrLabel_Individual_DOB_3,
+            this.xrLabel_Individual_DOB_2,
+            this.xrLabel_Individual_DOB_6,
+            this.xrLabel_Individual_SSN_6,
+            this.xrLabel_Individual_Name_First_1,
+            this.xrLabel_Individual_Name_First_3,
+            this.xrLabel_Individual_Name_First_4,
+            this.xrLabel_Individual_Name_First_2,
+            this.xrLabel_Individual_Name_First_5,
+            this.xrLabel_Individual_Name_First_6,
+            this.xrLabel_Individual_SSN_1,
+            this.xrLabel_Individual_SSN_2,
+            this.xrLabel_Individual_SSN_3,
+            this.xrLabel_Individual_SSN_4,
+            this.xrLabel_Individual_SSN_5,
+            this.xrLabel_Employee_Address,
+            this.xrLabel_CheckBox_Corrected,
+            this.xrLabel_CheckBox_Void,
+            this.xrLabel_Employee_SSN,
+            this.xrLabel_Employee_Name_First,
+            this.xrPictureBox2,
+            this.xrPictureBox1});
+
+            //
+            // Detail
+            //
+            this.Detail.HeightF = 2200F;
+            this.Detail.Name = "Detail";
+            this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            //
+            // xrLabel_Employee_Name_Mid_2
+            //
+            this.xrLabel_Employee_Name_Mid_2.CanGrow = false;
+            this.xrLabel_Employee_Name_Mid_2.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Employee_Name_Mid_2.LocationFloat = new DevExpress.Utils.PointFloat(316F, 1182.01F);
+            this.xrLabel_Employee_Name_Mid_2.Name = "xrLabel_Employee_Name_Mid_2";
+            this.xrLabel_Employee_Name_Mid_2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Employee_Name_Mid_2.SizeF = new System.Drawing.SizeF(30.34F, 20F);
+            this.xrLabel_Employee_Name_Mid_2.StylePriority.UseFont = false;
+            this.xrLabel_Employee_Name_Mid_2.StylePriority.UseTextAlignment = false;
+            this.xrLabel_Employee_Name_Mid_2.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Employee_Name_Mid_2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.xrLabel_Employee_Name_Mid_2.WordWrap = false;
+            //
+            // xrLabel_Employee_Name_Last_2
+            //
+            this.xrLabel_Employee_Name_Last_2.CanGrow = false;
+            this.xrLabel_Employee_Name_Last_2.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Employee_Name_Last_2.LocationFloat = new DevExpress.Utils.PointFloat(350F, 1182.01F);
+            this.xrLabel_Employee_Name_Last_2.Name = "xrLabel_Employee_Name_Last_2";
+            this.xrLabel_Employee_Name_Last_2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Employee_Name_Last_2.SizeF = new System.Drawing.SizeF(270F, 19.99998F);
+            this.xrLabel_Employee_Name_Last_2.StylePriority.UseFont = false;
+            this.xrLabel_Employee_Name_Last_2.StylePriority.UseTextAlignment = false;
+            this.xrLabel_Employee_Name_Last_2.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Employee_Name_Last_2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.xrLabel_Employee_Name_Last_2.WordWrap = false;
+            //
+            // xrLabel_Employee_Name_Mid
+            //
+            this.xrLabel_Employee_Name_Mid.CanGrow = false;
+            this.xrLabel_Employee_Name_Mid.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Employee_Name_Mid.LocationFloat = new DevExpress.Utils.PointFloat(156.09F, 627.01F);
+            this.xrLabel_Employee_Name_Mid.Name = "xrLabel_Employee_Name_Mid";
+            this.xrLabel_Employee_Name_Mid.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Employee_Name_Mid.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Employee_Name_Mid.StylePriority.UseFont = false;
+            this.xrLabel_Employee_Name_Mid.StylePriority.UseTextAlignment = false;
+            this.xrLabel_Employee_Name_Mid.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Employee_Name_Mid.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.xrLabel_Employee_Name_Mid.WordWrap = false;
+            //
+            // xrLabel_Employee_Name_Last
+            //
+            this.xrLabel_Employee_Name_Last.CanGrow = false;
+            this.xrLabel_Employee_Name_Last.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Employee_Name_Last.LocationFloat = new DevExpress.Utils.PointFloat(186.85F, 627.01F);
+            this.xrLabel_Employee_Name_Last.Name = "xrLabel_Employee_Name_Last";
+            this.xrLabel_Employee_Name_Last.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Employee_Name_Last.SizeF = new System.Drawing.SizeF(100F, 19.99998F);
+            this.xrLabel_Employee_Name_Last.StylePriority.UseFont = false;
+            this.xrLabel_Employee_Name_Last.StylePriority.UseTextAlignment = false;
+            this.xrLabel_Employee_Name_Last.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Employee_Name_Last.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.xrLabel_Employee_Name_Last.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_13
+            //
+            this.xrLabel_Individual_Name_Mid_13.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_13.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_13.LocationFloat = new DevExpress.Utils.PointFloat(123.5286F, 1488.999F);
+            this.xrLabel_Individual_Name_Mid_13.Name = "xrLabel_Individual_Name_Mid_13";
+            this.xrLabel_Individual_Name_Mid_13.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_13.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_13.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_13.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_13.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_14
+            //
+            this.xrLabel_Individual_Name_Mid_14.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_14.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_14.LocationFloat = new DevExpress.Utils.PointFloat(123.5286F, 1526.999F);
+            this.xrLabel_Individual_Name_Mid_14.Name = "xrLabel_Individual_Name_Mid_14";
+            this.xrLabel_Individual_Name_Mid_14.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_14.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_14.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_14.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_14.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_15
+            //
+            this.xrLabel_Individual_Name_Mid_15.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_15.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_15.LocationFloat = new DevExpress.Utils.PointFloat(123.5286F, 1566.001F);
+            this.xrLabel_Individual_Name_Mid_15.Name = "xrLabel_Individual_Name_Mid_15";
+            this.xrLabel_Individual_Name_Mid_15.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_15.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_15.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_15.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_15.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_16
+            //
+            this.xrLabel_Individual_Name_Mid_16.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_16.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_16.LocationFloat = new DevExpress.Utils.PointFloat(123.5286F, 1604F);
+            this.xrLabel_Individual_Name_Mid_16.Name = "xrLabel_Individual_Name_Mid_16";
+            this.xrLabel_Individual_Name_Mid_16.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_16.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_16.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_16.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_16.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_17
+            //
+            this.xrLabel_Individual_Name_Mid_17.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_17.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_17.LocationFloat = new DevExpress.Utils.PointFloat(123.1342F, 1643.999F);
+            this.xrLabel_Individual_Name_Mid_17.Name = "xrLabel_Individual_Name_Mid_17";
+            this.xrLabel_Individual_Name_Mid_17.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_17.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_17.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_17.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_17.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_18
+            //
+            this.xrLabel_Individual_Name_Mid_18.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_18.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_18.LocationFloat = new DevExpress.Utils.PointFloat(123.6584F, 1682F);
+            this.xrLabel_Individual_Name_Mid_18.Name = "xrLabel_Individual_Name_Mid_18";
+            this.xrLabel_Individual_Name_Mid_18.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_18.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_18.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_18.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_18.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_7
+            //
+            this.xrLabel_Individual_Name_Mid_7.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_7.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_7.LocationFloat = new DevExpress.Utils.PointFloat(123.5284F, 1256.997F);
+            this.xrLabel_Individual_Name_Mid_7.Name = "xrLabel_Individual_Name_Mid_7";
+            this.xrLabel_Individual_Name_Mid_7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_7.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_7.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_7.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_7.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_8
+            //
+            this.xrLabel_Individual_Name_Mid_8.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_8.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_8.LocationFloat = new DevExpress.Utils.PointFloat(123.5284F, 1294.999F);
+            this.xrLabel_Individual_Name_Mid_8.Name = "xrLabel_Individual_Name_Mid_8";
+            this.xrLabel_Individual_Name_Mid_8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_8.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_8.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_8.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_8.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_9
+            //
+            this.xrLabel_Individual_Name_Mid_9.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_9.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_9.LocationFloat = new DevExpress.Utils.PointFloat(123.5284F, 1335.001F);
+            this.xrLabel_Individual_Name_Mid_9.Name = "xrLabel_Individual_Name_Mid_9";
+            this.xrLabel_Individual_Name_Mid_9.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_9.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_9.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_9.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_9.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_10
+            //
+            this.xrLabel_Individual_Name_Mid_10.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_10.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_10.LocationFloat = new DevExpress.Utils.PointFloat(123.5284F, 1373.001F);
+            this.xrLabel_Individual_Name_Mid_10.Name = "xrLabel_Individual_Name_Mid_10";
+            this.xrLabel_Individual_Name_Mid_10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_10.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_10.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_10.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_10.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_11
+            //
+            this.xrLabel_Individual_Name_Mid_11.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_11.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_11.LocationFloat = new DevExpress.Utils.PointFloat(123.5284F, 1412.001F);
+            this.xrLabel_Individual_Name_Mid_11.Name = "xrLabel_Individual_Name_Mid_11";
+            this.xrLabel_Individual_Name_Mid_11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_11.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_11.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_11.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_11.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_12
+            //
+            this.xrLabel_Individual_Name_Mid_12.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_12.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_12.LocationFloat = new DevExpress.Utils.PointFloat(123.5284F, 1450.001F);
+            this.xrLabel_Individual_Name_Mid_12.Name = "xrLabel_Individual_Name_Mid_12";
+            this.xrLabel_Individual_Name_Mid_12.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_12.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_12.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_12.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_12.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_6
+            //
+            this.xrLabel_Individual_Name_Mid_6.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_6.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_6.LocationFloat = new DevExpress.Utils.PointFloat(133F, 1043.999F);
+            this.xrLabel_Individual_Name_Mid_6.Name = "xrLabel_Individual_Name_Mid_6";
+            this.xrLabel_Individual_Name_Mid_6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_6.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_6.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_6.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_6.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Mid_6.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_5
+            //
+            this.xrLabel_Individual_Name_Mid_5.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_5.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_5.LocationFloat = new DevExpress.Utils.PointFloat(133F, 1018.995F);
+            this.xrLabel_Individual_Name_Mid_5.Name = "xrLabel_Individual_Name_Mid_5";
+            this.xrLabel_Individual_Name_Mid_5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_5.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_5.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_5.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_5.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Mid_5.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_4
+            //
+            this.xrLabel_Individual_Name_Mid_4.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_4.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_4.LocationFloat = new DevExpress.Utils.PointFloat(133F, 990F);
+            this.xrLabel_Individual_Name_Mid_4.Name = "xrLabel_Individual_Name_Mid_4";
+            this.xrLabel_Individual_Name_Mid_4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_4.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_4.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_4.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_4.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Mid_4.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_3
+            //
+            this.xrLabel_Individual_Name_Mid_3.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_3.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_3.LocationFloat = new DevExpress.Utils.PointFloat(133F, 964.995F);
+            this.xrLabel_Individual_Name_Mid_3.Name = "xrLabel_Individual_Name_Mid_3";
+            this.xrLabel_Individual_Name_Mid_3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_3.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_3.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_3.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_3.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Mid_3.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_2
+            //
+            this.xrLabel_Individual_Name_Mid_2.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_2.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_2.LocationFloat = new DevExpress.Utils.PointFloat(133F, 936.995F);
+            this.xrLabel_Individual_Name_Mid_2.Name = "xrLabel_Individual_Name_Mid_2";
+            this.xrLabel_Individual_Name_Mid_2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_2.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_2.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_2.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_2.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Mid_2.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Mid_1
+            //
+            this.xrLabel_Individual_Name_Mid_1.CanGrow = false;
+            this.xrLabel_Individual_Name_Mid_1.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Mid_1.LocationFloat = new DevExpress.Utils.PointFloat(133F, 904.995F);
+            this.xrLabel_Individual_Name_Mid_1.Name = "xrLabel_Individual_Name_Mid_1";
+            this.xrLabel_Individual_Name_Mid_1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Mid_1.SizeF = new System.Drawing.SizeF(30F, 20F);
+            this.xrLabel_Individual_Name_Mid_1.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Mid_1.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Mid_1.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Mid_1.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Last_13
+            //
+            this.xrLabel_Individual_Name_Last_13.CanGrow = false;
+            this.xrLabel_Individual_Name_Last_13.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Last_13.LocationFloat = new DevExpress.Utils.PointFloat(156.5887F, 1488.999F);
+            this.xrLabel_Individual_Name_Last_13.Name = "xrLabel_Individual_Name_Last_13";
+            this.xrLabel_Individual_Name_Last_13.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Last_13.SizeF = new System.Drawing.SizeF(68F, 19.99997F);
+            this.xrLabel_Individual_Name_Last_13.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Last_13.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Last_13.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Last_13.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Last_14
+            //
+            this.xrLabel_Individual_Name_Last_14.CanGrow = false;
+            this.xrLabel_Individual_Name_Last_14.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Last_14.LocationFloat = new DevExpress.Utils.PointFloat(156.5883F, 1526.999F);
+            this.xrLabel_Individual_Name_Last_14.Name = "xrLabel_Individual_Name_Last_14";
+            this.xrLabel_Individual_Name_Last_14.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Last_14.SizeF = new System.Drawing.SizeF(68F, 20F);
+            this.xrLabel_Individual_Name_Last_14.StylePriority.UseFont = false;
+            this.xrLabel_Individual_Name_Last_14.Text = "WWWWWWWWWWWWWWWWWWWWWWWWWW";
+            this.xrLabel_Individual_Name_Last_14.TextTrimming = System.Drawing.StringTrimming.None;
+            this.xrLabel_Individual_Name_Last_14.WordWrap = false;
+            //
+            // xrLabel_Individual_Name_Last_15
+            //
+            this.xrLabel_Individual_Name_Last_15.CanGrow = false;
+            this.xrLabel_Individual_Name_Last_15.Font = new System.Drawing.Font("Courier New", 6.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel_Individual_Name_Last_15.LocationFloat = new DevExpress.Utils.PointFloat(156.5883F, 1566.001F);
+            this.xrLabel_Individual_Name_Last_15.Name = "xrLabel_Individual_Name_Last_15";
+            this.xrLabel_Individual_Name_Last_15.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel_Individual_Name_Last_15.SizeF = new System.Drawing.SizeF(68F, 20F);
+            this.xrLabel_Individual_Name_Last_15.StylePriority.UseFont = false;
+        }
+
+        #endregion
+    }
+}

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace GardeNor {
+namespace Ten95_Mate {
     
     
     public partial class Dataset_Company_Form : global::System.Windows.Forms.Form {

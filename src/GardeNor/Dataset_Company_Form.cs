@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace GardeNor {
+namespace Ten95_Mate {
     public partial class Dataset_Company_Form : Form {
 
         /// <summary>

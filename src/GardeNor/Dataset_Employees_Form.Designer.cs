@@ -1,4 +1,4 @@
-namespace GardeNor
+namespace Ten95_Mate
 {
     partial class Dataset_Employees_Form
     {

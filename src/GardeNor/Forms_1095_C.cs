@@ -2,14 +2,12 @@ using System.Data;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using GardeNorHelper;
-using GardeNorHelper.Functions_1095_C;
 using System.CodeDom.Compiler;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 
-namespace GardeNor
+namespace Ten95_Mate
 {
     public partial class Forms_1095_C : System.Windows.Forms.Form
     {

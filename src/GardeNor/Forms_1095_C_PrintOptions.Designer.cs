@@ -4,9 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using GardeNor_Helper;
 
-namespace GardeNor
+namespace Ten95_Mate
 {
     partial class Forms_1095_C_PrintOptions
     {

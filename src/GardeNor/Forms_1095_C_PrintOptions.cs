@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GardeNor_Helper;
 
-namespace GardeNor
+namespace Ten95_Mate
 {
 	/// <summary>
 	/// This dialog is used in the process of generating Form 1095 C.

@@ -1,4 +1,4 @@
-namespace GardeNor
+namespace Ten95_Mate
 {
     public partial class XtraReport_1095_C
     {

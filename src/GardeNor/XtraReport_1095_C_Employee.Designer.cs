@@ -1,4 +1,4 @@
-namespace GardeNor
+namespace Ten95_Mate
 {
     using DevExpress.XtraReports;
     /// <summary>

@@ -2,13 +2,10 @@ using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using ICSharpCode.SharpZipLib.Zip;
-using GardeNorHelper;
 using System.ComponentModel;
-using GardeNor.DatabaseDataSetTableAdapters;
 using System.Windows.Forms;
-using GardeNor;
 
-namespace GardeNor
+namespace Ten95_Mate
 {
     public partial class XtraReport_1095_C_Employee : DevExpress.XtraReports.UI.XtraReport
     {

@@ -9,7 +9,6 @@ namespace Ten95_Mate
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraBars;
 
-    using MyCommonHelper;
 
     partial class Company_Edit
     {

@@ -244,7 +244,7 @@ namespace Ten95_Mate
             {
                 bool bCancelClosing = false;
 
-                bool bValidationResult = MyCommon.ValidateControlsInputs(this.errorProvider1, m_arrDialogControls, ref bCancelClosing);
+                MyCommon.ValidateControlsInputs(this.errorProvider1, m_arrDialogControls, ref bCancelClosing);
 
                 // Setting Cancel to true keeps the dialog open so the user can correct the fields
                 // flagged by the error provider. Nothing is read back in that case.

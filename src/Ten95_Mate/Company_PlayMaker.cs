@@ -10,7 +10,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using Ten95_Mate_Helper;
 
 
 namespace Ten95_Mate

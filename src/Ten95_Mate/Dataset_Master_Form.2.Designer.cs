@@ -478,7 +478,7 @@ namespace Ten95_Mate
             // 
             this.sqLiteConnection1.ConnectionString = @"data source=""X:\MyData\MyProjects\1095_Mate_2018\CODE\Ten95 Mate\Ten95MateDB_MasterDesign.DAT""";
             this.sqLiteConnection1.DefaultDbType = null;
-            this.sqLiteConnection1.DefaultTimeout = ((uint)(30u));
+            this.sqLiteConnection1.DefaultTimeout = 30;
             this.sqLiteConnection1.DefaultTypeName = null;
             this.sqLiteConnection1.Flags = System.Data.SQLite.SQLiteConnectionFlags.LogCallbackException | System.Data.SQLite.SQLiteConnectionFlags.LogModuleException;
             this.sqLiteConnection1.ParseViaFramework = false;

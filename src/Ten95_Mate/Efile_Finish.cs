@@ -11,7 +11,6 @@ using System.Data.SqlTypes;
 using System.Data.SQLite;
 using ICSharpCode.SharpZipLib.Zip;
 using Ten95_Mate;
-using Ten95_Mate.Wrapper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;

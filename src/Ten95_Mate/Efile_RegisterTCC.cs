@@ -3,7 +3,6 @@
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Demo.Printing;
 using DevExpress.ReportServer.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;

@@ -1,7 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using Ten95_Mate_Helper.Forms_1095_C;
-using Ten95_Mate_Helper.Messages;
 
 namespace Ten95_Mate
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MyCommon = Ten95_MateHelper.Common;
 
 namespace Ten95_Mate
 {

@@ -15,10 +15,9 @@ using System.Diagnostics;
 using System.Globalization;
 using DevExpress.XtraEditors;
 using System.Data.SQLite;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 
-using Ten95_MateHelperClasses;
 
 
 namespace Ten95_Mate

@@ -8,11 +8,8 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using DevExpress.XtraPrinting.Drawing;
-using ZipComponent;
 using Ten95_Mate;
 
-using MateHelper;
-using Ten95;
 using DevExpress.XtraPrinting.Export.Pdf;
 
 namespace Ten95_Mate

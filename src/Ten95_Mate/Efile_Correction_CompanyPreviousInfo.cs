@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using Ten95_Mate.Constants;
 
 namespace Ten95_Mate
 {
@@ -65,9 +64,9 @@ namespace Ten95_Mate
         private void PrepareControlsArray()
         {
             m_arrDialogControls = new List<Control>();
-            this.textEdit_Basic_CompanyName.Tag = new MyCommon.MyControlInfo(m_correctedCompanyInfo.m_strCompanyName, true, MyStrings.kAppName, null);
-            this.textEdit_Basic_EIN.Tag = new MyCommon.MyControlInfo(m_correctedCompanyInfo.m_strEIN, true, MyStrings.kAppName, MyCommon.arrSSNBlankChars);
-            this.textEdit_OriginalReceiptID.Tag = new MyCommon.MyControlInfo(m_correctedCompanyInfo.m_strOriginalReceiptID, true, MyStrings.kAppName, null);
+            this.textEdit_Basic_CompanyName.Tag = new MyCommon.MyControlInfo(m_correctedCompanyInfo.m_strCompanyName, true, MyCommon.strProgramName, null);
+            this.textEdit_Basic_EIN.Tag = new MyCommon.MyControlInfo(m_correctedCompanyInfo.m_strEIN, true, MyCommon.strProgramName, MyCommon.arrSSNBlankChars);
+            this.textEdit_OriginalReceiptID.Tag = new MyCommon.MyControlInfo(m_correctedCompanyInfo.m_strOriginalReceiptID, true, MyCommon.strProgramName, null);
 
             // Only direct children of groupBox_Main that carry a MyControlInfo Tag are collected.
             // textEdit_UniqueRecordId has none and is left out.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Ten95_Mate;
-using Efile_PlayMaker;
+using static Ten95_Mate.Efile_PlayMaker;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -83,7 +83,7 @@ namespace Ten95_Mate
 
             // Correspondence fields are copied only for the content types that show that group.
             // For other types, the previous values in m_transmissionInfo are kept.
-            if ((Efile_PlayMaker.FileConentType._1094_1095 == m_fileConentType || Efile_PlayMaker.FileConentType.Correction == m_fileConentType || Efile_PlayMaker.FileConentType.Correction_1094 == m_fileConentType))
+            if ((Efile_PlayMaker.FileConentType.Production == m_fileConentType || Efile_PlayMaker.FileConentType.Correction == m_fileConentType || Efile_PlayMaker.FileConentType.Correction_1094 == m_fileConentType))
             {
                 m_transmissionInfo.m_strCompany_Name = textEdit_Correspondence_CompanyName.Text;
                 m_transmissionInfo.m_strCompany_Address = textEdit_Correspondence_CompanyAddress.Text;
@@ -110,7 +110,7 @@ namespace Ten95_Mate
 
             textEdit_OutputFolderPath.Text = m_transmissionInfo.m_strOutputFolderPath;
 
-            if ((Efile_PlayMaker.FileConentType._1094_1095 == m_fileConentType || Efile_PlayMaker.FileConentType.Correction == m_fileConentType || Efile_PlayMaker.FileConentType.Correction_1094 == m_fileConentType))
+            if ((Efile_PlayMaker.FileConentType.Production == m_fileConentType || Efile_PlayMaker.FileConentType.Correction == m_fileConentType || Efile_PlayMaker.FileConentType.Correction_1094 == m_fileConentType))
             {
                 textEdit_Correspondence_CompanyName.Text = m_transmissionInfo.m_strCompany_Name;
                 textEdit_Correspondence_CompanyAddress.Text = m_transmissionInfo.m_strCompany_Address;
@@ -146,7 +146,7 @@ namespace Ten95_Mate
         /// </summary>
         private void DecideControlsLayout(Efile_PlayMaker.FileConentType fileConentType)
         {
-            if (Efile_PlayMaker.FileConentType._1094_1095 == m_fileConentType)
+            if (Efile_PlayMaker.FileConentType.Production == m_fileConentType)
             {
                 this.radioButton_TransmissionType_Original.Visible = this.radioButton_TransmissionType_Replacement.Visible = true;
                 this.radioButton_TransmissionType_Original.Checked = true;

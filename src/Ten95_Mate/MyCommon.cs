@@ -141,7 +141,9 @@ namespace Ten95_Mate
             // 500 covers that.
             StringBuilder strFilePath = new StringBuilder(500);
 
-            SHGetSpecialFolderPath(IntPtr.Zero, strFilePath, CSIDL_COMMON_DOCUMENTS, false);
+            // Under Mono shell32.dll does not exist; the user's documents folder ($HOME) is used then.
+            try { SHGetSpecialFolderPath(IntPtr.Zero, strFilePath, CSIDL_COMMON_DOCUMENTS, false); }
+            catch (DllNotFoundException) { strFilePath.Append(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)); }
 
             string strFullPath = strFilePath.ToString();
             strFullPath += "\\1095 Mate_" + nProgramTaxYear.ToString();

@@ -16,7 +16,8 @@ namespace Ten95_Mate
 
         public String UpdateFileURL = "http://localhost/updates/UpdateFile.zip";
 
-        public const string UpdateInfoURL = "https://updates.example/UpdateInfo.xml";
+        // From the "UpdateInfoURL" setting of the program's config file, when it is there.
+        public static readonly string UpdateInfoURL = System.Configuration.ConfigurationManager.AppSettings["UpdateInfoURL"] ?? "https://updates.example/UpdateInfo.xml";
 
         public enum versionreturns
         {

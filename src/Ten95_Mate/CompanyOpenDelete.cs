@@ -177,7 +177,7 @@ namespace Ten95_Mate
 				{
 					// Plain string comparison of full paths; the same file spelled differently
 					// would still be listed.
-					if (singleCompanyFile.FullName != MyCommon.strCurrentDataBasePath)  //exclude current company
+					if (System.IO.Path.GetFullPath(singleCompanyFile.FullName) != System.IO.Path.GetFullPath(MyCommon.strCurrentDataBasePath))  //exclude current company
 					{
 						string strCompanyFileName = singleCompanyFile.Name;
 						string strCompanyFilePath = singleCompanyFile.FullName;

@@ -45,12 +45,10 @@ namespace Ten95_Mate
 
             if ("" == strErrorMessage)
             {
-                // Creates and deletes the file to test the name; an existing file is refused.
+                // Creates and deletes the file to test the name; an existing file is refused. The
+                // message is empty when the path is valid.
                 string strPath = MyCommon.strCurrentCompaniesPath + "\\" + strName + MyCommon.strCompanyDataFileExtension;
-                if (!MyCommon.IsThisPathValid(strPath, out strErrorMessage) && "" == strErrorMessage)
-                {
-                    strErrorMessage = "Invalid company name.";
-                }
+                MyCommon.IsThisPathValid(strPath, out strErrorMessage);
             }
 
             errorProvider1.SetError(textEdit_CompanyName, strErrorMessage);

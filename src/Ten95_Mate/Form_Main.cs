@@ -85,6 +85,7 @@ namespace Ten95_Mate
                 frm.ShowDialog();
 
                 CloseThisApplication();
+                return;
             }
 
             //*************************************
@@ -1392,7 +1393,7 @@ namespace Ten95_Mate
 					// "C:\Co\Clinic.TMD" drops everything up to the last backslash, giving
 					// "Clinic.TMD". It then loses its last four characters, giving "Clinic", and
 					// ends up as "Clinic_" plus the MM-dd-yyyy date plus ".TMB".
-					int intLastSlash = strCurrentDataBasePath.LastIndexOf( "\\" );
+					int intLastSlash = strCurrentDataBasePath.LastIndexOfAny( new char[] { '\\', '/' } );
 					if( intLastSlash < 0 )
 					{
 						// A path with no backslash is reported as "Company Backup Failed" through
@@ -1900,7 +1901,7 @@ namespace Ten95_Mate
 			foreach( System.IO.FileInfo fi in fileList )
 			{
 				//******************
-				if( fi.Extension == ".TMD" && fi.FullName != MyCommon.strCurrentDataBasePath ) // exluding current company file
+				if( fi.Extension == ".TMD" && System.IO.Path.GetFullPath( fi.FullName ) != System.IO.Path.GetFullPath( MyCommon.strCurrentDataBasePath ) ) // exluding current company file
 				{
                     intNumberOfCompaniesFiles++;
 				}

@@ -12,6 +12,11 @@ namespace Ten95_Mate
 {
     public partial class XtraReport_1095_C : DevExpress.XtraReports.UI.XtraReport
     {
+        public XtraReport_1095_C()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Constructs every label and picture box before BeginInit, then runs the numbered part
         /// methods in order.

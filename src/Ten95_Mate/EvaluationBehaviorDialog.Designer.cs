@@ -53,13 +53,13 @@ namespace Ten95_Mate
             // 
             // linkLabel1
             // 
-            this.linkLabel1.Location = new System.Drawing.Point(143, 68);
+            this.linkLabel1.AutoSize = true;
+            this.linkLabel1.Location = new System.Drawing.Point(194, 72);
             this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(188, 20);
+            this.linkLabel1.Size = new System.Drawing.Size(86, 13);
             this.linkLabel1.TabIndex = 2;
             this.linkLabel1.TabStop = true;
             this.linkLabel1.Text = "Order 1095 Mate";
-            this.linkLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // button_Cancel
@@ -88,6 +88,7 @@ namespace Ten95_Mate
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "1095 Mate";
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 

@@ -339,7 +339,7 @@ namespace Ten95_Mate
             colId.HeaderText = "";
             // The column is hidden further down once it has been added. Its cells still carry the
             // ID for the handlers.
-            colId.Width = 0;                                                                    // Hide This Column
+            colId.Width = colId.MinimumWidth;                                                                   // Hide This Column
 
 
 

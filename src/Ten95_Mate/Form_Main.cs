@@ -326,8 +326,9 @@ namespace Ten95_Mate
 
 			dataGridViewInput.DataSource = dvEmployees;
 			// Assigning DataSource lets the grid generate a column for every table column.
-			// Clearing right after leaves only the columns built below.
+			// Clearing right after, with no more generating (Mono generates again on binding), leaves only the columns built below.
 			dataGridViewInput.Columns.Clear();
+			dataGridViewInput.AutoGenerateColumns = false;
 
 
             //**************************************** EmployeeId

@@ -88,9 +88,11 @@ namespace Ten95_Mate
                 labelControl_Month.Text = (0 == n) ? "All 12 Months" : MyCommon.arrMonths[n - 1];
                 tabPage_PartII.Controls.Add(labelControl_Month);
 
-                m_arrOfferCodeEdits[n] = AddPartIITextEdit("textEdit_OfferCode_" + n.ToString(), 2, 160, nTop);
-                m_arrEmployeeShareEdits[n] = AddPartIITextEdit("textEdit_EmployeeShare_" + n.ToString(), 10, 310, nTop);
-                m_arrSection4980HEdits[n] = AddPartIITextEdit("textEdit_Section4980H_" + n.ToString(), 2, 460, nTop);
+                // Each column starts under its header label, which the form's font scaling has
+                // already moved; these boxes are made after that scaling.
+                m_arrOfferCodeEdits[n] = AddPartIITextEdit("textEdit_OfferCode_" + n.ToString(), 2, labelControl14.Left, nTop);
+                m_arrEmployeeShareEdits[n] = AddPartIITextEdit("textEdit_EmployeeShare_" + n.ToString(), 10, labelControl15.Left, nTop);
+                m_arrSection4980HEdits[n] = AddPartIITextEdit("textEdit_Section4980H_" + n.ToString(), 2, labelControl16.Left, nTop);
             }
         }
 

@@ -175,8 +175,8 @@ namespace Ten95_Mate
 				// Exact, case-sensitive match, so a file ending in ".tmd" is not listed.
 				if (".TMD" == singleCompanyFile.Extension)
 				{
-					// Plain string comparison of full paths; the same file spelled differently
-					// would still be listed.
+					// Plain string comparison of the paths made full by GetFullPath; the same file
+					// spelled differently would still be listed.
 					if (System.IO.Path.GetFullPath(singleCompanyFile.FullName) != System.IO.Path.GetFullPath(MyCommon.strCurrentDataBasePath))  //exclude current company
 					{
 						string strCompanyFileName = singleCompanyFile.Name;

@@ -1397,7 +1397,7 @@ namespace Ten95_Mate
 					int intLastSlash = strCurrentDataBasePath.LastIndexOfAny( new char[] { '\\', '/' } );
 					if( intLastSlash < 0 )
 					{
-						// A path with no backslash is reported as "Company Backup Failed" through
+						// A path with no slash or backslash is reported as "Company Backup Failed" through
 						// the catch below, and the result stays false.
 						throw new Exception( "Internal Error" );
 					}
@@ -1468,7 +1468,7 @@ namespace Ten95_Mate
 			}
 			catch( Exception ex )
 			{
-				// Any failure, including a path without a backslash or a zip error, is reported
+				// Any failure, including a path without a slash or backslash or a zip error, is reported
 				// here and the result stays false. Finally still reopens the connection if it was
 				// closed.
 				System.Windows.Forms.MessageBox.Show( "Company Backup Failed.\n\n" + ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -1898,7 +1898,7 @@ namespace Ten95_Mate
 			int intNumberOfCompaniesFiles = 0;
 
 			// Extension and full name are compared exactly, with case. The open company is left
-			// out only when its path is written exactly as in MyCommon.strCurrentDataBasePath.
+			// out only when its path, made full by GetFullPath, is written as MyCommon.strCurrentDataBasePath made full.
 			foreach( System.IO.FileInfo fi in fileList )
 			{
 				//******************

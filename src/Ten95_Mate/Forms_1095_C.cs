@@ -52,10 +52,12 @@ namespace Ten95_Mate
                 lblDemo_2.TopF              = lblDemo_1.TopF + rprt_1095_C.xrPictureBox1.HeightF;
                 //---
                 rprt_1095_C.Detail.Controls.Add(lblDemo_1);
+                rprt_1095_C.Detail.Controls.Add(lblDemo_2);
                 // The lookup by the name "DEMO1" finds the label just added, and BringToFront
                 // draws it above the form image and bound fields so the watermark cannot be hidden
                 // behind them.
                 rprt_1095_C.Detail.Controls[lblDemo_1.Name].BringToFront();
+                rprt_1095_C.Detail.Controls[lblDemo_2.Name].BringToFront();
             }
         }
         //--------------------------------------------------------------------------
@@ -80,9 +82,11 @@ namespace Ten95_Mate
                 lblDemo_2.TopF              = lblDemo_1.TopF + rprt_1095_C.xrPictureBox1.HeightF;
                 //---
                 rprt_1095_C.Detail.Controls.Add(lblDemo_1);
+                rprt_1095_C.Detail.Controls.Add(lblDemo_2);
                 // The lookup by the name "DEMO1" finds the label just added, and BringToFront
                 // draws it over the employee form image and its fields.
                 rprt_1095_C.Detail.Controls[lblDemo_1.Name].BringToFront();
+                rprt_1095_C.Detail.Controls[lblDemo_2.Name].BringToFront();
             }
         }
         //--------------------------------------------------------------------------

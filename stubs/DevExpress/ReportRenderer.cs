@@ -159,6 +159,9 @@ namespace DevExpress.XtraReports.UI
                 {
                     double pageHeight = page.Height * Points;
                     PdfPageBuilder pdfPage = builder.AddPage(page.Width * Points, pageHeight);
+                    // A page with no text would get an empty content stream, which Mono compresses
+                    // into a broken one: one operation keeps it from being empty.
+                    pdfPage.SetTextAndFillColor(0, 0, 0);
                     foreach (PageItem item in page.Items)
                     {
                         if (string.IsNullOrEmpty(item.Text))
@@ -218,13 +221,14 @@ namespace DevExpress.XtraReports.UI
             return font.Bold ? Standard14Font.HelveticaBold : Standard14Font.Helvetica;
         }
 
-        /// <summary>The text with line breaks as '\n' and characters the standard fonts lack as '?'.</summary>
+        /// <summary>The text with line breaks as '\n' and characters outside printable ASCII as '?' (the standard fonts' encoding
+        /// has other letters above '~', or none).</summary>
         private static string PdfText(string text)
         {
             StringBuilder result = new StringBuilder(text.Length);
             foreach (char c in text.Replace("\r\n", "\n"))
             {
-                result.Append(c == '\n' || (c >= ' ' && c <= '~') || (c >= '\u00A0' && c <= '\u00FF') ? c : '?');
+                result.Append(c == '\n' || (c >= ' ' && c <= '~') ? c : '?');
             }
             return result.ToString();
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Ten95_Mate
@@ -224,22 +225,22 @@ namespace Ten95_Mate
             // start
             bCancelClose = false;
 
-            // first clear all Error messages
-            foreach (Control exg in this.groupBox_Transmitter.Controls)
+            // first clear all Error messages (over a copy: under Mono SetError adds its icon to the same Controls)
+            foreach (Control exg in this.groupBox_Transmitter.Controls.Cast<Control>().ToList())
             {
                 // Errors from an earlier OK attempt are cleared first, so fields fixed since then
                 // no longer show a mark.
                 ep1.SetError(exg, "");
             }
-            foreach (Control exg in this.groupBox_CorrespondenceInformation.Controls)
+            foreach (Control exg in this.groupBox_CorrespondenceInformation.Controls.Cast<Control>().ToList())
             {
                 ep1.SetError(exg, "");
             }
-            foreach (Control exg in this.groupBox_Output.Controls)
+            foreach (Control exg in this.groupBox_Output.Controls.Cast<Control>().ToList())
             {
                 ep1.SetError(exg, "");
             }
-            foreach (Control exg in this.groupBox_Certify.Controls)
+            foreach (Control exg in this.groupBox_Certify.Controls.Cast<Control>().ToList())
             {
                 ep1.SetError(exg, "");
             }

@@ -822,33 +822,45 @@ namespace Ten95_MateHelper
         /// <summary>
         /// A group of twelve monthly elements, January first. The month prefix goes before the
         /// suffix ("Jan" + "OfferCd"); an empty suffix names the month in full ("JanuaryAmt").
+        /// A group with no month filled is left out.
         /// </summary>
         private static void AppendGroup(StringBuilder sb, string strGroupName, string strSuffix, string[] arrMonthValues)
         {
             string[] arrShort = { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sept", "Oct", "Nov", "Dec" };
             string[] arrLong = { "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
-            sb.Append("<" + strGroupName + ">\n");
+            StringBuilder sbMonths = new StringBuilder();
             for (int i = 0; i < 12; i++)
             {
                 if ("" == strSuffix)
                 {
-                    AppendElement(sb, arrLong[i] + "Amt", arrMonthValues[i]);
+                    AppendElement(sbMonths, arrLong[i] + "Amt", arrMonthValues[i]);
                 }
                 else
                 {
-                    AppendElement(sb, arrShort[i] + strSuffix, arrMonthValues[i]);
+                    AppendElement(sbMonths, arrShort[i] + strSuffix, arrMonthValues[i]);
                 }
             }
-            sb.Append("</" + strGroupName + ">\n");
+            AppendNonEmptyGroup(sb, strGroupName, sbMonths);
         }
 
-        private static void AppendALEMemberDetail(StringBuilder sb, string strGroupName, ALEMemberDetail detail)
+        private static void AppendNonEmptyGroup(StringBuilder sb, string strGroupName, StringBuilder sbContent)
+        {
+            if (sbContent.Length > 0)
+            {
+                sb.Append("<" + strGroupName + ">\n").Append(sbContent.ToString()).Append("</" + strGroupName + ">\n");
+            }
+        }
+
+        /// <summary>
+        /// A line with nothing filled (every value left out) is left out.
+        /// </summary>
+        private static void AppendALEMemberDetail(StringBuilder sbGroup, string strGroupName, ALEMemberDetail detail)
         {
             if (null == detail)
             {
                 return;
             }
-            sb.Append("<" + strGroupName + ">\n");
+            StringBuilder sb = new StringBuilder();
             AppendElement(sb, "MinEssentialCvrOffrCd", DigitalCode(detail._MinEssentialCvrOffrCode));
             AppendElement(sb, "ALEMemberFTECnt", detail._ALEMemberFTECnt == -1 ? "" : detail._ALEMemberFTECnt.ToString(CultureInfo.InvariantCulture));
             AppendElement(sb, "TotalEmployeeCnt", detail._TotalEmployeeCnt == -1 ? "" : detail._TotalEmployeeCnt.ToString(CultureInfo.InvariantCulture));
@@ -863,7 +875,7 @@ namespace Ten95_MateHelper
                 strReliefCd = "B";
             }
             AppendElement(sb, "ALESect4980HTrnstReliefCd", strReliefCd);
-            sb.Append("</" + strGroupName + ">\n");
+            AppendNonEmptyGroup(sbGroup, strGroupName, sb);
         }
         #endregion // Writer helpers
     }

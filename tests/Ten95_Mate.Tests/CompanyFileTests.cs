@@ -16,10 +16,8 @@ namespace Ten95_Mate.Tests
     {
         const string strSample = "Sample Company 2018";
 
-        static string CompanyFile(string name) => ProgramFolder.Companies + "/" + name + ".TMD";
-
         /// <summary>A second company, put in the companies folder by hand as a restored file would be.</summary>
-        static void AddSecondCompany(string name) => File.Copy(CompanyFile(strSample), CompanyFile(name));
+        static void AddSecondCompany(string name) => File.Copy(ProgramFolder.CompanyFile(strSample), ProgramFolder.CompanyFile(name));
 
         static DataSet_Master Master(Form_Main frm) => TestApp.Field<Dataset_Master_Form>(frm, "m_frmDataSetMaster").dataSet_Master;
 
@@ -39,21 +37,6 @@ namespace Ten95_Mate.Tests
             t.Start();
         }
 
-        /// <summary>Answers Mono's file dialog (a form of its own) with a full path.</summary>
-        static void ChooseFile(Form f, string path)
-        {
-            DialogAnswers.AllControls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            DialogAnswers.AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-        }
-
-        static string Refusal(Form_Main frm, string handler)
-        {
-            string text = null;
-            TestApp.Dialogs.Then<EvaluationBehaviorDialog>(f => { text = f.label_Message.Text; f.DialogResult = DialogResult.Cancel; });
-            TestApp.Click(frm, handler);
-            return text;
-        }
-
         [Fact]
         public void NewCompanyAndSettingsAreRefusedInTheTrialOnceACompanyFileExists()
         {
@@ -62,8 +45,8 @@ namespace Ten95_Mate.Tests
                 var frm = TestApp.StartMainWindow();
                 object path = Core(frm)["CompaniesPath"];
 
-                Assert.Equal("Sorry, this feature isn't available in 1095 Mate trial edition.", Refusal(frm, "File_NewCompany_ItemClick"));
-                Assert.Equal("Sorry, this feature isn't available in 1095 Mate trial edition.", Refusal(frm, "File_Settings_ItemClick"));
+                Assert.Equal("Sorry, this feature isn't available in 1095 Mate trial edition.", TestApp.TrialRefusal(frm, "File_NewCompany_ItemClick"));
+                Assert.Equal("Sorry, this feature isn't available in 1095 Mate trial edition.", TestApp.TrialRefusal(frm, "File_Settings_ItemClick"));
                 Assert.Single(Directory.GetFiles(ProgramFolder.Companies));
                 Assert.Equal(path, Core(frm)["CompaniesPath"]);
                 Assert.Equal(2, TestApp.Dialogs.Shown.Count);
@@ -91,8 +74,8 @@ namespace Ten95_Mate.Tests
                 Assert.StartsWith("True A company name can't contain any of the following characters", errors[0]);
                 Assert.Equal("True File Already Exists.", errors[1]);
                 Assert.Equal("Acme Clinic", dlg.m_strNewCompanyName);
-                Assert.False(File.Exists(CompanyFile("Acme Clinic")));   // the name's test file is removed again
-                Assert.False(File.Exists(CompanyFile("Acme?Clinic")));
+                Assert.False(File.Exists(ProgramFolder.CompanyFile("Acme Clinic")));   // the name's test file is removed again
+                Assert.False(File.Exists(ProgramFolder.CompanyFile("Acme?Clinic")));
             });
         }
 
@@ -130,7 +113,7 @@ namespace Ten95_Mate.Tests
                 Assert.Equal(new[] {
                     "MessageBox: There are no other companies to open right now other than the current company.",
                     "MessageBox: There are no other companies to delete right now other than the current company." }, TestApp.Dialogs.Shown);
-                Assert.True(File.Exists(CompanyFile(strSample)));
+                Assert.True(File.Exists(ProgramFolder.CompanyFile(strSample)));
             });
         }
 
@@ -158,8 +141,8 @@ namespace Ten95_Mate.Tests
                 Assert.Equal(new[] { "Second Co" }, listed);
                 Assert.False(yesBefore);
                 Assert.True(yesAfter);
-                Assert.False(File.Exists(CompanyFile("Second Co")));
-                Assert.True(File.Exists(CompanyFile(strSample)));
+                Assert.False(File.Exists(ProgramFolder.CompanyFile("Second Co")));
+                Assert.True(File.Exists(ProgramFolder.CompanyFile(strSample)));
                 Assert.Equal(0, TestApp.Dialogs.Unanswered);
             });
         }
@@ -240,15 +223,15 @@ namespace Ten95_Mate.Tests
             {
                 var frm = TestApp.StartMainWindow();
                 string copy = ProgramFolder.Path + "/Restored Co.TMD";
-                File.Copy(CompanyFile(strSample), copy);
+                File.Copy(ProgramFolder.CompanyFile(strSample), copy);
                 string backup = ProgramFolder.Path + "/Restored Co_01-02-2019.TMB";
                 MyCommon.ZipUnzip.Zip(new[] { copy }, backup);
-                TestApp.Dialogs.Then("DialogForm", f => ChooseFile(f, backup)).ThenMessage(DialogResult.OK);
+                TestApp.Dialogs.Then("DialogForm", f => TestApp.ChooseFile(f, backup)).ThenMessage(DialogResult.OK);
 
                 TestApp.Click(frm, "File_Restore_ItemClick");
 
                 Assert.Equal("MessageBox: Company Restore Completed Successfully.", TestApp.Dialogs.Shown.Last());
-                Assert.Equal(File.ReadAllBytes(copy), File.ReadAllBytes(CompanyFile("Restored Co")));
+                Assert.Equal(File.ReadAllBytes(copy), File.ReadAllBytes(ProgramFolder.CompanyFile("Restored Co")));
                 Assert.Equal(strSample, MyCommon.strCurrentCompanyName);   // the open company is reloaded
             });
         }
@@ -263,13 +246,13 @@ namespace Ten95_Mate.Tests
                 File.WriteAllText(copy, "not the company");
                 string backup = ProgramFolder.Path + "/old.TMB";
                 MyCommon.ZipUnzip.Zip(new[] { copy }, backup);
-                byte[] before = File.ReadAllBytes(CompanyFile(strSample));
-                TestApp.Dialogs.Then("DialogForm", f => ChooseFile(f, backup)).ThenMessage(DialogResult.No);
+                byte[] before = File.ReadAllBytes(ProgramFolder.CompanyFile(strSample));
+                TestApp.Dialogs.Then("DialogForm", f => TestApp.ChooseFile(f, backup)).ThenMessage(DialogResult.No);
 
                 TestApp.Click(frm, "File_Restore_ItemClick");
 
                 Assert.Equal("MessageBox: Company file already exists, are you sure you want to replace it?", TestApp.Dialogs.Shown.Last());
-                Assert.Equal(before, File.ReadAllBytes(CompanyFile(strSample)));
+                Assert.Equal(before, File.ReadAllBytes(ProgramFolder.CompanyFile(strSample)));
             });
         }
 

@@ -16,7 +16,6 @@ namespace Ten95_Mate.Tests
         static readonly XNamespace irs = "urn:us:gov:treasury:irs:common";
         static readonly string[] months = { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sept", "Oct", "Nov", "Dec" };
 
-        static void Type(Form f, string name, string text) => TestApp.Field<Control>(f, name).Text = text;
 
         static string Text(XElement parent, XName name) => (string)parent?.Element(name) ?? "";
 
@@ -45,12 +44,12 @@ namespace Ten95_Mate.Tests
                     .Then<Forms_1094_C_PrintOptions>(f => f.DialogResult = DialogResult.OK)
                     .Then<Efile_Transmission_Info>(f =>
                     {
-                        Type(f, "textEdit_Transmitter_TCC", "BB0X6");
-                        Type(f, "textEdit_Transmitter_EIN", "987654321");
-                        Type(f, "textEdit_Transmitter_Name1", "Sample Transmitter");
-                        Type(f, "textEdit_Correspondence_Contact_FirstName", "Jane");
-                        Type(f, "textEdit_Correspondence_Contact_LastName", "Doe");
-                        Type(f, "textEdit_OutputFolderPath", outDir);
+                        TestApp.Type(f, "textEdit_Transmitter_TCC", "BB0X6");
+                        TestApp.Type(f, "textEdit_Transmitter_EIN", "987654321");
+                        TestApp.Type(f, "textEdit_Transmitter_Name1", "Sample Transmitter");
+                        TestApp.Type(f, "textEdit_Correspondence_Contact_FirstName", "Jane");
+                        TestApp.Type(f, "textEdit_Correspondence_Contact_LastName", "Doe");
+                        TestApp.Type(f, "textEdit_OutputFolderPath", outDir);
                         TestApp.Field<CheckBox>(f, "checkBox_Certify").Checked = true;
                         f.DialogResult = DialogResult.OK;
                         CancelIfStillOpen(f);

@@ -22,17 +22,17 @@ namespace Ten95_Mate.Tests
                 TestApp.Dialogs
                     .Then<Employee_AddEdit>(f => Later(f, () =>
                     {
-                        Type(f, "textEdit_Name_First", "Alice");
-                        Type(f, "textEdit_Name_Last", "Walker");
-                        Type(f, "maskedtextEdit_SSN", "987-65-4321");
-                        Type(f, "textEdit_City", "Peoria");
+                        TestApp.Type(f, "textEdit_Name_First", "Alice");
+                        TestApp.Type(f, "textEdit_Name_Last", "Walker");
+                        TestApp.Type(f, "maskedtextEdit_SSN", "987-65-4321");
+                        TestApp.Type(f, "textEdit_City", "Peoria");
                         TestApp.Field<TabControl>(f, "tabControl_Main").SelectedIndex = 2;
                         TestApp.Field<SimpleButton>(f, "simpleButton_Individual_Add").PerformClick();
                         TestApp.Field<SimpleButton>(f, "simpleButton_Individual_Add").PerformClick();
                         f.DialogResult = DialogResult.OK;
                     }))
-                    .Then<Individual_AddEdit>(f => { Type(f, "textEdit_Name_First", "Ann"); Type(f, "maskedtextEdit_SSN", "111-22-3333"); CheckMonths(f, 1, 2, 3); f.DialogResult = DialogResult.OK; })
-                    .Then<Individual_AddEdit>(f => { Type(f, "textEdit_Name_First", "Ben"); Type(f, "textEdit_DateOfBirth", "03/15/2010"); CheckMonths(f, 12); f.DialogResult = DialogResult.OK; });
+                    .Then<Individual_AddEdit>(f => { TestApp.Type(f, "textEdit_Name_First", "Ann"); TestApp.Type(f, "maskedtextEdit_SSN", "111-22-3333"); CheckMonths(f, 1, 2, 3); f.DialogResult = DialogResult.OK; })
+                    .Then<Individual_AddEdit>(f => { TestApp.Type(f, "textEdit_Name_First", "Ben"); TestApp.Type(f, "textEdit_DateOfBirth", "03/15/2010"); CheckMonths(f, 12); f.DialogResult = DialogResult.OK; });
 
                 TestApp.Click(frm, "barButtonItem_Employee_Add_ItemClick");
 
@@ -63,8 +63,8 @@ namespace Ten95_Mate.Tests
                 string error = null;
                 TestApp.Dialogs.Then<Employee_AddEdit>(f =>
                 {
-                    Type(f, "textEdit_Name_First", "Zed");
-                    Type(f, "textEdit_Name_Last", "Young");
+                    TestApp.Type(f, "textEdit_Name_First", "Zed");
+                    TestApp.Type(f, "textEdit_Name_Last", "Young");
                     var box = TestApp.Field<TextEdit[]>(f, "m_arrSection4980HEdits")[4];
                     box.Text = "2Z";
                     f.DialogResult = DialogResult.OK;
@@ -101,7 +101,7 @@ namespace Ten95_Mate.Tests
                     offer[3].Text = "1B";
                     share[3].Text = "50.00";
                     h4980[12].Text = "2F";
-                    Type(f, "textEdit_City", "Peoria");
+                    TestApp.Type(f, "textEdit_City", "Peoria");
                     f.DialogResult = DialogResult.OK;
                 });
 
@@ -130,7 +130,7 @@ namespace Ten95_Mate.Tests
                 {
                     shownName = TestApp.Field<TextEdit>(f, "textEdit_Name_First").Text;
                     shownIndividuals = TestApp.Field<ListView>(f, "listView_CoveredIndividuals").Items.Count;
-                    Type(f, "textEdit_Name_First", "Jack");
+                    TestApp.Type(f, "textEdit_Name_First", "Jack");
                     f.DialogResult = DialogResult.Cancel;
                 });
 
@@ -318,7 +318,6 @@ namespace Ten95_Mate.Tests
             grid.CurrentCell = row.Cells[1];
         }
 
-        static void Type(Form f, string field, string text) => TestApp.Field<TextEdit>(f, field).Text = text;
 
         static void CheckMonths(Form f, params int[] months)
         {

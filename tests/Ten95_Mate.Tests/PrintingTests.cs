@@ -18,12 +18,7 @@ namespace Ten95_Mate.Tests
             Directory.CreateDirectory(s_pdfFolder);
             string path = Path.Combine(s_pdfFolder, name);
             File.Delete(path);
-            TestApp.Dialogs.Then("DialogForm", f =>
-            {
-                var controls = DialogAnswers.AllControls(f).ToList();
-                controls.OfType<ComboBox>().First(c => c.Text == Path.GetFileNameWithoutExtension(name)).Text = path;
-                controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-            });
+            TestApp.Dialogs.Then("DialogForm", f => TestApp.ChooseFile(f, path, "Save"));
             return path;
         }
 

@@ -75,6 +75,24 @@ namespace Ten95_Mate.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>Clicks a job the trial refuses, and gives back the trial notice's message.</summary>
+        internal static string TrialRefusal(Form_Main frm, string handlerName)
+        {
+            string text = null;
+            Dialogs.Then<EvaluationBehaviorDialog>(f => { text = f.label_Message.Text; f.DialogResult = DialogResult.Cancel; });
+            Click(frm, handlerName);
+            return text;
+        }
+
+        internal static void Type(Form f, string name, string text) => Field<Control>(f, name).Text = text;
+
+        /// <summary>Answers Mono's file dialog (a form of its own) with a full path and its Open or Save button.</summary>
+        internal static void ChooseFile(Form f, string path, string button = "Open")
+        {
+            DialogAnswers.AllControls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            DialogAnswers.AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+        }
+
         internal static T Field<T>(object owner, string name)
         {
             var f = owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
@@ -94,6 +112,7 @@ namespace Ten95_Mate.Tests
     {
         internal static string Path => MyCommon.GetProgramCommonDocumentsFolderPath(MyCommon.nTaxYear).Replace('\\', '/');
         internal static string Companies => MyCommon.GetDefaultCompaniesPath_FromCommonDocumentsFolder().Replace('\\', '/');
+        internal static string CompanyFile(string name) => Companies + "/" + name + ".TMD";
 
         internal static void Reset()
         {

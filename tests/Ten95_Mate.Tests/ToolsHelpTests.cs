@@ -19,8 +19,6 @@ namespace Ten95_Mate.Tests
     {
         const string strPrevYearKey = "Software\\Harbor Form Works\\1095 Mate (2017)";
 
-        static string CompanyFile(string name) => ProgramFolder.Companies + "/" + name + ".TMD";
-
         static object Scalar(string file, string sql)
         {
             using (var cnn = new SQLiteConnection("data source=\"" + file + "\""))
@@ -28,22 +26,6 @@ namespace Ten95_Mate.Tests
                 cnn.Open();
                 using (var cmd = new SQLiteCommand(sql, cnn)) return cmd.ExecuteScalar();
             }
-        }
-
-        /// <summary>Answers Mono's file dialog (a form of its own) with a full path.</summary>
-        static void ChooseFile(Form f, string path)
-        {
-            DialogAnswers.AllControls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            DialogAnswers.AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-        }
-
-        /// <summary>Checks that the trial refuses the job with its notice.</summary>
-        static void ClickRefusedInTrial(Form_Main frm, string handler)
-        {
-            string text = null;
-            TestApp.Dialogs.Then<EvaluationBehaviorDialog>(f => { text = f.label_Message.Text; f.DialogResult = DialogResult.Cancel; });
-            TestApp.Click(frm, handler);
-            Assert.Equal("Sorry, this feature isn't available in 1095 Mate trial edition.", text);
         }
 
         [Fact]
@@ -55,12 +37,12 @@ namespace Ten95_Mate.Tests
                 string csv = ProgramFolder.Path + "/people.csv";
                 File.WriteAllText(csv, "Name_First,Name_Last,SSN\nAnna,Lee,111-22-3333\n\nBen,Ortiz,222-33-4444\n");
 
-                TestApp.Dialogs.Then("DialogForm", f => ChooseFile(f, csv)).ThenMessage(DialogResult.OK);
+                TestApp.Dialogs.Then("DialogForm", f => TestApp.ChooseFile(f, csv)).ThenMessage(DialogResult.OK);
                 TestApp.Click(frm, "Tools_Import_ItemClick");
 
                 Assert.Equal(0, TestApp.Dialogs.Unanswered);
                 Assert.Contains("MessageBox: 2 employee(s) were imported.", TestApp.Dialogs.Shown);
-                string file = CompanyFile(MyCommon.strSampleCompanyName);
+                string file = ProgramFolder.CompanyFile(MyCommon.strSampleCompanyName);
                 Assert.Equal("222-33-4444", Scalar(file, "SELECT SSN FROM Employees WHERE Name_First = 'Ben' AND Name_Last = 'Ortiz'"));
                 Assert.Equal(5L, Scalar(file, "SELECT COUNT(*) FROM Employees"));
                 // Written with each column mapped to itself, for the user to edit.
@@ -80,11 +62,11 @@ namespace Ten95_Mate.Tests
                 string csv = ProgramFolder.Path + "/people.csv";
                 File.WriteAllText(csv, "given name,Family,Number,Town,SSN\n\"Ann \"\"Jo\"\"\",\"Lee, Jr\",7,Peoria,111-22-3333\n");
 
-                TestApp.Dialogs.Then("DialogForm", f => ChooseFile(f, csv)).ThenMessage(DialogResult.OK);
+                TestApp.Dialogs.Then("DialogForm", f => TestApp.ChooseFile(f, csv)).ThenMessage(DialogResult.OK);
                 TestApp.Click(frm, "Tools_Import_ItemClick");
 
                 Assert.Contains("MessageBox: 1 employee(s) were imported.", TestApp.Dialogs.Shown);
-                string file = CompanyFile(MyCommon.strSampleCompanyName);
+                string file = ProgramFolder.CompanyFile(MyCommon.strSampleCompanyName);
                 // Headers match without regard to case; a header the mapping leaves out (SSN), or
                 // maps to the ID or to no text column, is not read.
                 Assert.Equal(1L, Scalar(file, "SELECT COUNT(*) FROM Employees WHERE Name_First = 'Ann \"Jo\"' AND Name_Last = 'Lee, Jr' AND SSN = '' AND ID <> 7"));
@@ -97,7 +79,7 @@ namespace Ten95_Mate.Tests
             TestApp.Run(() =>
             {
                 var frm = TestApp.StartMainWindow();
-                ClickRefusedInTrial(frm, "Tools_EnableOptionalFeatures_ItemClick");
+                Assert.Equal("Sorry, this feature isn\'t available in 1095 Mate trial edition.", TestApp.TrialRefusal(frm, "Tools_EnableOptionalFeatures_ItemClick"));
 
                 // Behind the gate: OK with a key keeps the dialog open with an error; Cancel leaves it.
                 var dlg = new EnableOptionalFeatures();
@@ -150,9 +132,9 @@ namespace Ten95_Mate.Tests
                     Assert.Equal("Acme", MyCommon.strCurrentCompanyName);
                     Assert.StartsWith("Acme - 1095 Mate", frm.Text);
                     // 1094-C parts 2-4 cleared in this year's copy only.
-                    Assert.Equal(0L, Scalar(CompanyFile("Acme"), "SELECT COUNT(*) FROM AleMonthly"));
+                    Assert.Equal(0L, Scalar(ProgramFolder.CompanyFile("Acme"), "SELECT COUNT(*) FROM AleMonthly"));
                     Assert.Equal(13L, Scalar(prevCompanies + "/Acme.TMD", "SELECT COUNT(*) FROM AleMonthly"));
-                    Assert.Equal(3L, Scalar(CompanyFile(MyCommon.strSampleCompanyName), "SELECT COUNT(*) FROM Employees"));
+                    Assert.Equal(3L, Scalar(ProgramFolder.CompanyFile(MyCommon.strSampleCompanyName), "SELECT COUNT(*) FROM Employees"));
                     Assert.True(File.Exists(ProgramFolder.Companies + "/BeforeImport_2017/" + MyCommon.strSampleCompanyName + ".TMD"));
                     Assert.True(File.Exists(ProgramFolder.Companies + "/Original_2017/Acme.TMD"));
                     Assert.True(File.Exists(ProgramFolder.Path + "/" + MyCommon.strForm1095_C_MappingFileName));
@@ -224,7 +206,7 @@ namespace Ten95_Mate.Tests
             TestApp.Run(() =>
             {
                 var frm = TestApp.StartMainWindow();
-                ClickRefusedInTrial(frm, "barButtonItem_Help_CheckForUpdate_ItemClick");
+                Assert.Equal("Sorry, this feature isn\'t available in 1095 Mate trial edition.", TestApp.TrialRefusal(frm, "barButtonItem_Help_CheckForUpdate_ItemClick"));
 
                 Assert.Equal("http://127.0.0.1:8097/UpdateInfo.xml", ApplicationUpdaterClient.UpdateInfoURL);
                 WithUpdateServer("<UpdateInfo updateversion=\"" + ApplicationVersion.strProductVersion + "\" updatepath=\"http://127.0.0.1:8097/UpdateFile.zip\" updaterapplicationversion=\"1.10\" />", () =>

@@ -17,7 +17,7 @@ namespace Ten95_Mate.Tests
     /// </summary>
     public class ToolsHelpTests
     {
-        const string strPrevYearKey = "Software\\Harbor Form Works\\1095 Mate (2017)";
+        static readonly string strPrevYearKey = MyCommon.strApplicationInfoRegistryKey.Replace("(" + MyCommon.nTaxYear + ")", "(2017)");
 
         static object Scalar(string file, string sql)
         {

@@ -142,7 +142,7 @@ namespace Ten95_Mate
 
         /// <summary>
         /// Shows only the transmission types valid for the content type: Original/Replacement for
-        /// _1094_1095 and Correction for the two correction types. Any other type shows none and
+        /// Production and Correction for the two correction types. Any other type shows none and
         /// hides the correspondence group.
         /// </summary>
         private void DecideControlsLayout(Efile_PlayMaker.FileConentType fileConentType)

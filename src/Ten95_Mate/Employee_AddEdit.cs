@@ -325,7 +325,7 @@ namespace Ten95_Mate
 
         private void ValidateCode(ErrorProvider ep1, TextEdit textEdit, List<string> arrValidCodes, ref bool bCancelClose)
         {
-            if ("" != textEdit.Text && false == arrValidCodes.Contains(textEdit.Text))
+            if ("" != textEdit.Text && false == MyCommon.ValidateCode(textEdit.Text, arrValidCodes))
             {
                 ep1.SetError(textEdit, "Invalid code. Valid codes: " + string.Join(", ", arrValidCodes.ToArray()));
                 bCancelClose = true;

@@ -394,14 +394,8 @@ namespace Ten95_MateHelper
                 string strDataFileName = strDataFilePath.Substring(strDataFilePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
 
                 // Zip and Zip+4 go to separate elements
-                string strZip = _CompanyUSZIPCd;
-                string strZip4 = "";
-                int nDash = strZip.IndexOf('-');
-                if (nDash >= 0)
-                {
-                    strZip4 = strZip.Substring(nDash + 1);
-                    strZip = strZip.Substring(0, nDash);
-                }
+                string strZip, strZip4;
+                Ten95_Mate.MyCommon.SplitZipCode(_CompanyUSZIPCd, out strZip, out strZip4);
 
                 StringBuilder sb = new StringBuilder();
                 sb.Append("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n");
@@ -827,13 +821,12 @@ namespace Ten95_MateHelper
         private static void AppendGroup(StringBuilder sb, string strGroupName, string strSuffix, string[] arrMonthValues)
         {
             string[] arrShort = { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sept", "Oct", "Nov", "Dec" };
-            string[] arrLong = { "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
             StringBuilder sbMonths = new StringBuilder();
             for (int i = 0; i < 12; i++)
             {
                 if ("" == strSuffix)
                 {
-                    AppendElement(sbMonths, arrLong[i] + "Amt", arrMonthValues[i]);
+                    AppendElement(sbMonths, Ten95_Mate.MyCommon.arrMonths[i] + "Amt", arrMonthValues[i]);
                 }
                 else
                 {

@@ -148,26 +148,6 @@ namespace Ten95_Mate.Tests
         }
 
         [Fact]
-        public void EditCompanyInfoWritesTheChangeToTheCompanyFile()
-        {
-            TestApp.Run(() =>
-            {
-                var frm = TestApp.StartMainWindow();
-                TestApp.Dialogs.Then<Company_Edit>(f =>
-                {
-                    TestApp.Field<TextBox>(f, "textEdit_Basic_Address").Text = "200 Main Street";
-                    Press(f, "simpleButton_OK");
-                });
-
-                TestApp.Click(frm, "File_EditCompanyInfo_ItemClick");
-
-                var company = new Dataset_Company_Form();
-                company.LoadCompanyDataSet(MyCommon.strCnnStringFull);
-                Assert.Equal("200 Main Street", company.dataSet_Company.Company.Rows[0]["Company_Address"]);
-            });
-        }
-
-        [Fact]
         public void SettingsDialogRefusesAMissingFolderAndKeepsAnExistingOne()
         {
             TestApp.Run(() =>

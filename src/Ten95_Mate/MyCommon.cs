@@ -2000,13 +2000,13 @@ namespace Ten95_Mate
                             string strTmpCompanyName = System.IO.Path.GetFileNameWithoutExtension(strFilesPaths[i]);
                             string strTmpFilePath = strOriginalFolderPath + "\\" + strTmpFileName;
 
-                            System.IO.FileInfo MyInfo = new System.IO.FileInfo(strTmpFilePath);
+                            System.IO.FileInfo MyInfo = new System.IO.FileInfo(strFilesPaths[i]);
                             if (MyCommon.strCompanyDataFileExtension == MyInfo.Extension)
                             {
                                 // The first .TMD file seeds the comparison. After that, a file
                                 // replaces it only when its LastWriteTime is strictly later, so on
-                                // a tie the first file listed wins. LastWriteTime here comes from
-                                // the destination path, before this copy runs.
+                                // a tie the first file listed wins. LastWriteTime comes from last
+                                // year's file.
                                 if ("" == this.m_strLastModifiedCompanyInPreviousYear)
                                 {
                                     this.m_strLastModifiedCompanyInPreviousYear = strTmpCompanyName;

@@ -118,6 +118,12 @@ namespace Ten95_Mate.Tests
                     var frm = TestApp.StartMainWindow();
                     Directory.CreateDirectory(prevCompanies);
                     MyCommon.CopyResourceFile("Ten95_Mate.Ten95MateDB_Sample Company_Distrib.TMD", prevCompanies + "/Acme.TMD");
+                    MyCommon.CopyResourceFile("Ten95_Mate.Ten95MateDB_Sample Company_Distrib.TMD", prevCompanies + "/Birch.TMD");
+                    // The company listed first is the older one, so the last-modified one is not picked by the order.
+                    string[] listed = Directory.GetFiles(prevCompanies);
+                    File.SetLastWriteTime(listed[0], new DateTime(2018, 1, 10));
+                    File.SetLastWriteTime(listed[1], new DateTime(2018, 2, 20));
+                    string newer = Path.GetFileNameWithoutExtension(listed[1]);
                     File.WriteAllText(Path.GetDirectoryName(prevCompanies) + "/" + MyCommon.strForm1095_C_MappingFileName, "<Form1095C-Mapping />");
                     using (var key = Registry.CurrentUser.CreateSubKey(strPrevYearKey)) key.SetValue(MyCommon.strCompaniesPathRegistryValue, prevCompanies);
                     Assert.False(MyCommon.DidUserImportPreviousYear());
@@ -129,11 +135,11 @@ namespace Ten95_Mate.Tests
                     Assert.Equal(0, TestApp.Dialogs.Unanswered);
                     Assert.StartsWith("MessageBox: Import operation was successfully completed.", TestApp.Dialogs.Shown[1]);
                     Assert.Equal(2, TestApp.Dialogs.Shown.Count);
-                    Assert.Equal("Acme", MyCommon.strCurrentCompanyName);
-                    Assert.StartsWith("Acme - 1095 Mate", frm.Text);
+                    Assert.Equal(newer, MyCommon.strCurrentCompanyName);
+                    Assert.StartsWith(newer + " - 1095 Mate", frm.Text);
                     // 1094-C parts 2-4 cleared in this year's copy only.
-                    Assert.Equal(0L, Scalar(ProgramFolder.CompanyFile("Acme"), "SELECT COUNT(*) FROM AleMonthly"));
-                    Assert.Equal(13L, Scalar(prevCompanies + "/Acme.TMD", "SELECT COUNT(*) FROM AleMonthly"));
+                    Assert.Equal(0L, Scalar(ProgramFolder.CompanyFile(newer), "SELECT COUNT(*) FROM AleMonthly"));
+                    Assert.Equal(13L, Scalar(prevCompanies + "/" + newer + ".TMD", "SELECT COUNT(*) FROM AleMonthly"));
                     Assert.Equal(3L, Scalar(ProgramFolder.CompanyFile(MyCommon.strSampleCompanyName), "SELECT COUNT(*) FROM Employees"));
                     Assert.True(File.Exists(ProgramFolder.Companies + "/BeforeImport_2017/" + MyCommon.strSampleCompanyName + ".TMD"));
                     Assert.True(File.Exists(ProgramFolder.Companies + "/Original_2017/Acme.TMD"));

@@ -208,25 +208,6 @@ namespace Ten95_Mate {
             public global::System.Data.DataColumn Company_ExtraText19Column { get { return this.columnCompany_ExtraText19; } }
             public global::System.Data.DataColumn Company_ExtraText20Column { get { return this.columnCompany_ExtraText20; } }
             public global::System.Data.DataColumn Company_ExtraText21Column { get { return this.columnCompany_ExtraText21; } }
-            public global::System.Data.DataColumn Company_ExtraText22Column { get { return this.columnCompany_ExtraText22; } }
-            public global::System.Data.DataColumn Company_ExtraText23Column { get { return this.columnCompany_ExtraText23; } }
-            public global::System.Data.DataColumn Company_ExtraText24Column { get { return this.columnCompany_ExtraText24; } }
-            public global::System.Data.DataColumn Company_ExtraText25Column { get { return this.columnCompany_ExtraText25; } }
-            public global::System.Data.DataColumn Company_ExtraText26Column { get { return this.columnCompany_ExtraText26; } }
-            public global::System.Data.DataColumn Company_ExtraText27Column { get { return this.columnCompany_ExtraText27; } }
-            public global::System.Data.DataColumn Company_ExtraText28Column { get { return this.columnCompany_ExtraText28; } }
-            public global::System.Data.DataColumn Company_ExtraText29Column { get { return this.columnCompany_ExtraText29; } }
-            public global::System.Data.DataColumn Company_ExtraText30Column { get { return this.columnCompany_ExtraText30; } }
-            public global::System.Data.DataColumn Company_ExtraText31Column { get { return this.columnCompany_ExtraText31; } }
-            public global::System.Data.DataColumn Company_ExtraText32Column { get { return this.columnCompany_ExtraText32; } }
-            public global::System.Data.DataColumn Company_ExtraText33Column { get { return this.columnCompany_ExtraText33; } }
-            public global::System.Data.DataColumn Company_ExtraText34Column { get { return this.columnCompany_ExtraText34; } }
-            public global::System.Data.DataColumn Company_ExtraText35Column { get { return this.columnCompany_ExtraText35; } }
-            public global::System.Data.DataColumn Company_ExtraText36Column { get { return this.columnCompany_ExtraText36; } }
-            public global::System.Data.DataColumn Company_ExtraText37Column { get { return this.columnCompany_ExtraText37; } }
-            public global::System.Data.DataColumn Company_ExtraText38Column { get { return this.columnCompany_ExtraText38; } }
-            public global::System.Data.DataColumn Company_ExtraText39Column { get { return this.columnCompany_ExtraText39; } }
-            public global::System.Data.DataColumn Company_ExtraText40Column { get { return this.columnCompany_ExtraText40; } }
             
             public override global::System.Data.DataTable Clone() {
                 CompanyDataTable cln = ((CompanyDataTable)(base.Clone()));
@@ -434,10 +415,6 @@ namespace Ten95_Mate {
                 this.columnID.Unique = true;
             }
             
-            public CompanyRow NewCompanyRow() {
-                return ((CompanyRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CompanyRow(builder);
             }
@@ -486,26 +463,6 @@ namespace Ten95_Mate {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             public global::System.Data.DataColumn NameColumn { get { return this.columnName; } }
             public global::System.Data.DataColumn EINColumn { get { return this.columnEIN; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText01Column { get { return this.columnAggregatedGroup_ExtraText01; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText02Column { get { return this.columnAggregatedGroup_ExtraText02; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText03Column { get { return this.columnAggregatedGroup_ExtraText03; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText04Column { get { return this.columnAggregatedGroup_ExtraText04; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText05Column { get { return this.columnAggregatedGroup_ExtraText05; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText06Column { get { return this.columnAggregatedGroup_ExtraText06; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText07Column { get { return this.columnAggregatedGroup_ExtraText07; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText08Column { get { return this.columnAggregatedGroup_ExtraText08; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText09Column { get { return this.columnAggregatedGroup_ExtraText09; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText10Column { get { return this.columnAggregatedGroup_ExtraText10; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText11Column { get { return this.columnAggregatedGroup_ExtraText11; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText12Column { get { return this.columnAggregatedGroup_ExtraText12; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText13Column { get { return this.columnAggregatedGroup_ExtraText13; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText14Column { get { return this.columnAggregatedGroup_ExtraText14; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText15Column { get { return this.columnAggregatedGroup_ExtraText15; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText16Column { get { return this.columnAggregatedGroup_ExtraText16; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText17Column { get { return this.columnAggregatedGroup_ExtraText17; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText18Column { get { return this.columnAggregatedGroup_ExtraText18; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText19Column { get { return this.columnAggregatedGroup_ExtraText19; } }
-            public global::System.Data.DataColumn AggregatedGroup_ExtraText20Column { get { return this.columnAggregatedGroup_ExtraText20; } }
             
             public override global::System.Data.DataTable Clone() {
                 AggregatedGroupDataTable cln = ((AggregatedGroupDataTable)(base.Clone()));
@@ -646,16 +603,6 @@ namespace Ten95_Mate {
             public global::System.Data.DataColumn TotalEmpCountColumn { get { return this.columnTotalEmpCount; } }
             public global::System.Data.DataColumn AggregGrpIndColumn { get { return this.columnAggregGrpInd; } }
             public global::System.Data.DataColumn Section4980IndicColumn { get { return this.columnSection4980Indic; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText01Column { get { return this.columnAleMonthly_ExtraText01; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText02Column { get { return this.columnAleMonthly_ExtraText02; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText03Column { get { return this.columnAleMonthly_ExtraText03; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText04Column { get { return this.columnAleMonthly_ExtraText04; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText05Column { get { return this.columnAleMonthly_ExtraText05; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText06Column { get { return this.columnAleMonthly_ExtraText06; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText07Column { get { return this.columnAleMonthly_ExtraText07; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText08Column { get { return this.columnAleMonthly_ExtraText08; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText09Column { get { return this.columnAleMonthly_ExtraText09; } }
-            public global::System.Data.DataColumn AleMonthly_ExtraText10Column { get { return this.columnAleMonthly_ExtraText10; } }
             
             public override global::System.Data.DataTable Clone() {
                 AleMonthlyDataTable cln = ((AleMonthlyDataTable)(base.Clone()));
@@ -767,17 +714,6 @@ namespace Ten95_Mate {
             }
             
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
-            public global::System.Data.DataColumn DataBaseVersionNumberColumn { get { return this.columnDataBaseVersionNumber; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText01Column { get { return this.columnDataBaseInfo_ExtraText01; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText02Column { get { return this.columnDataBaseInfo_ExtraText02; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText03Column { get { return this.columnDataBaseInfo_ExtraText03; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText04Column { get { return this.columnDataBaseInfo_ExtraText04; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText05Column { get { return this.columnDataBaseInfo_ExtraText05; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText06Column { get { return this.columnDataBaseInfo_ExtraText06; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText07Column { get { return this.columnDataBaseInfo_ExtraText07; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText08Column { get { return this.columnDataBaseInfo_ExtraText08; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText09Column { get { return this.columnDataBaseInfo_ExtraText09; } }
-            public global::System.Data.DataColumn DataBaseInfo_ExtraText10Column { get { return this.columnDataBaseInfo_ExtraText10; } }
             
             public override global::System.Data.DataTable Clone() {
                 DataBaseInfoDataTable cln = ((DataBaseInfoDataTable)(base.Clone()));
@@ -833,10 +769,6 @@ namespace Ten95_Mate {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            public DataBaseInfoRow NewDataBaseInfoRow() {
-                return ((DataBaseInfoRow)(this.NewRow()));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

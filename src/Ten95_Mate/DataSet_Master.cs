@@ -117,31 +117,9 @@ namespace Ten95_Mate {
             }
             
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
-            public global::System.Data.DataColumn IsFirstRunColumn { get { return this.columnIsFirstRun; } }
             public global::System.Data.DataColumn CompaniesPathColumn { get { return this.columnCompaniesPath; } }
             public global::System.Data.DataColumn LastActiveCompanyNameColumn { get { return this.columnLastActiveCompanyName; } }
-            public global::System.Data.DataColumn VersionColumn { get { return this.columnVersion; } }
             public global::System.Data.DataColumn LastUpdateDateColumn { get { return this.columnLastUpdateDate; } }
-            public global::System.Data.DataColumn Core_ExtraText01Column { get { return this.columnCore_ExtraText01; } }
-            public global::System.Data.DataColumn Core_ExtraText02Column { get { return this.columnCore_ExtraText02; } }
-            public global::System.Data.DataColumn Core_ExtraText03Column { get { return this.columnCore_ExtraText03; } }
-            public global::System.Data.DataColumn Core_ExtraText04Column { get { return this.columnCore_ExtraText04; } }
-            public global::System.Data.DataColumn Core_ExtraText05Column { get { return this.columnCore_ExtraText05; } }
-            public global::System.Data.DataColumn Core_ExtraText06Column { get { return this.columnCore_ExtraText06; } }
-            public global::System.Data.DataColumn Core_ExtraText07Column { get { return this.columnCore_ExtraText07; } }
-            public global::System.Data.DataColumn Core_ExtraText08Column { get { return this.columnCore_ExtraText08; } }
-            public global::System.Data.DataColumn Core_ExtraText09Column { get { return this.columnCore_ExtraText09; } }
-            public global::System.Data.DataColumn Core_ExtraText10Column { get { return this.columnCore_ExtraText10; } }
-            public global::System.Data.DataColumn Core_ExtraText11Column { get { return this.columnCore_ExtraText11; } }
-            public global::System.Data.DataColumn Core_ExtraText12Column { get { return this.columnCore_ExtraText12; } }
-            public global::System.Data.DataColumn Core_ExtraText13Column { get { return this.columnCore_ExtraText13; } }
-            public global::System.Data.DataColumn Core_ExtraText14Column { get { return this.columnCore_ExtraText14; } }
-            public global::System.Data.DataColumn Core_ExtraText15Column { get { return this.columnCore_ExtraText15; } }
-            public global::System.Data.DataColumn Core_ExtraText16Column { get { return this.columnCore_ExtraText16; } }
-            public global::System.Data.DataColumn Core_ExtraText17Column { get { return this.columnCore_ExtraText17; } }
-            public global::System.Data.DataColumn Core_ExtraText18Column { get { return this.columnCore_ExtraText18; } }
-            public global::System.Data.DataColumn Core_ExtraText19Column { get { return this.columnCore_ExtraText19; } }
-            public global::System.Data.DataColumn Core_ExtraText20Column { get { return this.columnCore_ExtraText20; } }
             public global::System.Data.DataColumn LastBackupDateColumn { get { return this.columnLastBackupDate; } }
             
             public override global::System.Data.DataTable Clone() {
@@ -245,10 +223,6 @@ namespace Ten95_Mate {
                 this.columnID.Unique = true;
             }
             
-            public CoreRow NewCoreRow() {
-                return ((CoreRow)(this.NewRow()));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CoreRow(builder);
             }
@@ -280,11 +254,6 @@ namespace Ten95_Mate {
             
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             public global::System.Data.DataColumn ShowColumn { get { return this.columnShow; } }
-            public global::System.Data.DataColumn MessageColumn { get { return this.columnMessage; } }
-            public global::System.Data.DataColumn Announcements_ExtraText01Column { get { return this.columnAnnouncements_ExtraText01; } }
-            public global::System.Data.DataColumn Announcements_ExtraText02Column { get { return this.columnAnnouncements_ExtraText02; } }
-            public global::System.Data.DataColumn Announcements_ExtraText03Column { get { return this.columnAnnouncements_ExtraText03; } }
-            public global::System.Data.DataColumn Announcements_ExtraText04Column { get { return this.columnAnnouncements_ExtraText04; } }
             
             public override global::System.Data.DataTable Clone() {
                 AnnouncementsDataTable cln = ((AnnouncementsDataTable)(base.Clone()));
@@ -325,10 +294,6 @@ namespace Ten95_Mate {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            public AnnouncementsRow NewAnnouncementsRow() {
-                return ((AnnouncementsRow)(this.NewRow()));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
@@ -403,38 +368,6 @@ namespace Ten95_Mate {
             public global::System.Data.DataColumn Val06Column { get { return this.columnVal06; } }
             public global::System.Data.DataColumn Val07Column { get { return this.columnVal07; } }
             public global::System.Data.DataColumn Val08Column { get { return this.columnVal08; } }
-            public global::System.Data.DataColumn Val09Column { get { return this.columnVal09; } }
-            public global::System.Data.DataColumn Val10Column { get { return this.columnVal10; } }
-            public global::System.Data.DataColumn Val11Column { get { return this.columnVal11; } }
-            public global::System.Data.DataColumn Val12Column { get { return this.columnVal12; } }
-            public global::System.Data.DataColumn Val13Column { get { return this.columnVal13; } }
-            public global::System.Data.DataColumn Val14Column { get { return this.columnVal14; } }
-            public global::System.Data.DataColumn Val15Column { get { return this.columnVal15; } }
-            public global::System.Data.DataColumn Val16Column { get { return this.columnVal16; } }
-            public global::System.Data.DataColumn Val17Column { get { return this.columnVal17; } }
-            public global::System.Data.DataColumn Val18Column { get { return this.columnVal18; } }
-            public global::System.Data.DataColumn Val19Column { get { return this.columnVal19; } }
-            public global::System.Data.DataColumn Val20Column { get { return this.columnVal20; } }
-            public global::System.Data.DataColumn Val21Column { get { return this.columnVal21; } }
-            public global::System.Data.DataColumn Val22Column { get { return this.columnVal22; } }
-            public global::System.Data.DataColumn Val23Column { get { return this.columnVal23; } }
-            public global::System.Data.DataColumn Val24Column { get { return this.columnVal24; } }
-            public global::System.Data.DataColumn Val25Column { get { return this.columnVal25; } }
-            public global::System.Data.DataColumn Val26Column { get { return this.columnVal26; } }
-            public global::System.Data.DataColumn Val27Column { get { return this.columnVal27; } }
-            public global::System.Data.DataColumn Val28Column { get { return this.columnVal28; } }
-            public global::System.Data.DataColumn Val29Column { get { return this.columnVal29; } }
-            public global::System.Data.DataColumn Val30Column { get { return this.columnVal30; } }
-            public global::System.Data.DataColumn Val31Column { get { return this.columnVal31; } }
-            public global::System.Data.DataColumn Val32Column { get { return this.columnVal32; } }
-            public global::System.Data.DataColumn Val33Column { get { return this.columnVal33; } }
-            public global::System.Data.DataColumn Val34Column { get { return this.columnVal34; } }
-            public global::System.Data.DataColumn Val35Column { get { return this.columnVal35; } }
-            public global::System.Data.DataColumn Val36Column { get { return this.columnVal36; } }
-            public global::System.Data.DataColumn Val37Column { get { return this.columnVal37; } }
-            public global::System.Data.DataColumn Val38Column { get { return this.columnVal38; } }
-            public global::System.Data.DataColumn Val39Column { get { return this.columnVal39; } }
-            public global::System.Data.DataColumn Val40Column { get { return this.columnVal40; } }
             
             public override global::System.Data.DataTable Clone() {
                 GlobalSettingsDataTable cln = ((GlobalSettingsDataTable)(base.Clone()));
@@ -577,10 +510,6 @@ namespace Ten95_Mate {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
                 this.columnID.Unique = true;
-            }
-            
-            public GlobalSettingsRow NewGlobalSettingsRow() {
-                return ((GlobalSettingsRow)(this.NewRow()));
             }
             
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {

@@ -14,12 +14,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : System.EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; }
     }
 
     public enum BarItemVisibility
@@ -78,7 +72,7 @@ namespace DevExpress.XtraBars
             btn.AutoSize = true;
             btn.Text = m_strCaption;
             btn.Visible = (BarItemVisibility.Never != m_visibility);
-            btn.Click += (sender, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+            btn.Click += (sender, e) => ItemClick?.Invoke(this, new ItemClickEventArgs());
             m_lstButtons.Add(btn);
             return btn;
         }

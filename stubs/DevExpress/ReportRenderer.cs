@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress report engine (DevExpress is served by no registry): a plain
 // renderer. It lays the Detail band out once per data row into pages, writes the pages to PDF with
-// PdfPig, draws them with GDI+ for the preview window and for printing.
+// PdfPig, draws them with GDI+ for the preview window and, through a bitmap, for printing.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -287,19 +287,31 @@ namespace DevExpress.XtraReports.UI
                 {
                     return;
                 }
-                int next = 0;
-                printDocument.QueryPageSettings += (sender, e) =>
+                // A report's pages share one size and orientation: the paper is set to it. Mono takes
+                // the page settings only from the defaults, and with Landscape on, CUPS turns every
+                // page after the first, so a landscape report gets paper wider than it is tall.
+                if (document.Pages.Count > 0)
                 {
-                    if (next < document.Pages.Count)
-                    {
-                        e.PageSettings.Landscape = document.Pages[next].Width > document.Pages[next].Height;
-                    }
-                };
+                    printDocument.DefaultPageSettings.PaperSize = new PaperSize(name, (int)document.Pages[0].Width, (int)document.Pages[0].Height);
+                }
+                int next = 0;
                 printDocument.PrintPage += (sender, e) =>
                 {
                     if (next < document.Pages.Count)
                     {
-                        DrawPage(e.Graphics, document.Pages[next]);
+                        // Drawn on a bitmap at twice the page's size, then onto the printer page: on a
+                        // printer's Graphics, Mono places and clips DrawString's text at 100/72 of its box.
+                        Page page = document.Pages[next];
+                        using (Bitmap bitmap = new Bitmap((int)Math.Ceiling(page.Width * 2), (int)Math.Ceiling(page.Height * 2)))
+                        {
+                            using (Graphics graphics = Graphics.FromImage(bitmap))
+                            {
+                                graphics.Clear(Color.White);
+                                graphics.ScaleTransform(2, 2);
+                                DrawPage(graphics, page);
+                            }
+                            e.Graphics.DrawImage(bitmap, 0, 0, page.Width, page.Height);
+                        }
                     }
                     next++;
                     e.HasMorePages = next < document.Pages.Count;

@@ -109,22 +109,26 @@ namespace Ten95_Mate
             {
                 m_strText = strText;
             }
+            private static uint GetPart(string[] strVers, int i)
+            {
+                return i < strVers.Length ? Convert.ToUInt32(strVers[i]) : 0;
+            }
             static public bool operator >(MyVersion ver1, MyVersion ver2)
             {
                 string[] strVers1 = ver1.GetText().Split('.');
                 string[] strVers2 = ver2.GetText().Split('.');
 
-                for (int i = 0; i < strVers1.Length; i++)
+                for (int i = 0; i < Math.Max(strVers1.Length, strVers2.Length); i++)
                 {
-                    if (Convert.ToUInt32(strVers1[i]) >
-                        Convert.ToUInt32(strVers2[i]))
+                    if (GetPart(strVers1, i) >
+                        GetPart(strVers2, i))
                     {
                         return true;
                     }
                     else
                     {
-                        if (Convert.ToUInt32(strVers1[i]) <
-                            Convert.ToUInt32(strVers2[i]))
+                        if (GetPart(strVers1, i) <
+                            GetPart(strVers2, i))
                         {
                             return false;
                         }
@@ -138,17 +142,17 @@ namespace Ten95_Mate
                 string[] strVers1 = ver1.GetText().Split('.');
                 string[] strVers2 = ver2.GetText().Split('.');
 
-                for (int i = 0; i < strVers1.Length; i++)
+                for (int i = 0; i < Math.Max(strVers1.Length, strVers2.Length); i++)
                 {
-                    if (Convert.ToUInt32(strVers1[i]) <
-                        Convert.ToUInt32(strVers2[i]))
+                    if (GetPart(strVers1, i) <
+                        GetPart(strVers2, i))
                     {
                         return true;
                     }
                     else
                     {
-                        if (Convert.ToUInt32(strVers1[i]) >
-                            Convert.ToUInt32(strVers2[i]))
+                        if (GetPart(strVers1, i) >
+                            GetPart(strVers2, i))
                         {
                             return false;
                         }
@@ -162,10 +166,10 @@ namespace Ten95_Mate
                 string[] strVers1 = ver1.GetText().Split('.');
                 string[] strVers2 = ver2.GetText().Split('.');
 
-                for (int i = 0; i < strVers1.Length; i++)
+                for (int i = 0; i < Math.Max(strVers1.Length, strVers2.Length); i++)
                 {
-                    if (Convert.ToUInt32(strVers1[i]) !=
-                        Convert.ToUInt32(strVers2[i]))
+                    if (GetPart(strVers1, i) !=
+                        GetPart(strVers2, i))
                     {
                         return false;
                     }
@@ -178,10 +182,10 @@ namespace Ten95_Mate
                 string[] strVers1 = ver1.GetText().Split('.');
                 string[] strVers2 = ver2.GetText().Split('.');
 
-                for (int i = 0; i < strVers1.Length; i++)
+                for (int i = 0; i < Math.Max(strVers1.Length, strVers2.Length); i++)
                 {
-                    if (Convert.ToUInt32(strVers1[i]) !=
-                        Convert.ToUInt32(strVers2[i]))
+                    if (GetPart(strVers1, i) !=
+                        GetPart(strVers2, i))
                     {
                         return true;
                     }

@@ -220,6 +220,11 @@ namespace Ten95_Mate.Tests
                     // "same" is the result the handler answers with "No new updates were found."
                     Assert.Equal(ApplicationUpdaterClient.versionreturns.same, CheckAsTheHandlerDoes(frm));
                 });
+                // A server version with fewer parts: the missing parts count as 0.
+                WithUpdateServer("<UpdateInfo updateversion=\"4.0\" updatepath=\"http://127.0.0.1:8097/UpdateFile.zip\" updaterapplicationversion=\"1.10\" />", () =>
+                {
+                    Assert.Equal(ApplicationUpdaterClient.versionreturns.minesnewer, CheckAsTheHandlerDoes(frm));
+                });
                 Assert.Single(TestApp.Dialogs.Shown);   // only the trial notice
                 Assert.False(File.Exists(ProgramFolder.Path + "/UpdateInfo.xml"));
             });

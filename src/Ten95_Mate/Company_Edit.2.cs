@@ -107,9 +107,9 @@ namespace Ten95_Mate
                 success = Company.getAleInfoMonthlyTable(this.EIN, out aleInfoMonthly, out drow2);
                 if (success < 0) { this.Close(); return; }
                 // Main loop
-                for (int month = 0; month < 12; month++)
+                for (int month = 0; month < 13; month++)
                 {
-                    // Indexes rows 0 to 11 directly, so the monthly table must hold at least 12
+                    // Indexes rows 0 to 12 directly, so the monthly table must hold at least 13
                     // rows or this throws. Row n is matched to the controls whose names end in
                     // "_n".
                     DataRow monthRow = aleInfoMonthly.Rows[month];

@@ -472,9 +472,10 @@ namespace Ten95_Mate
                     bUserProceeded = true;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception is swallowed and shows up only as the false return value.
+                // Any exception is shown to the user, and the method returns false.
+                MessageBox.Show(ex.Message, "Edit Company", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 bUserProceeded = false;
             }
             return bUserProceeded;

@@ -591,7 +591,7 @@ namespace Ten95_Mate
                 bizHdr._CompanyContactPersonLastNm = Clean_FirstMidLastName_BeforeSendingToEfileEngine( transmissionInfo.m_strCompany_Contact_Last );
                 bizHdr._CompanyContactPhoneNum = transmissionInfo.m_strCompany_Contact_Phone;
                 bizHdr._CompanyContactPersonMiddleNm = Clean_FirstMidLastName_BeforeSendingToEfileEngine( transmissionInfo.m_strCompany_Contact_Mid );
-                bizHdr._PaymentYr = 2018.ToString();
+                bizHdr._PaymentYr = m_nPaymentYear.ToString();
                 bizHdr._PriorYearDataInd = transmissionInfo.m_bTransmission_PriorYear;
                 // The manifest takes the transmitter's EIN, not the employer's EIN from the
                 // company record.

@@ -142,7 +142,10 @@ namespace Ten95_Mate
                 rprt_1095_C.CreateDocument();
             }
             catch (Exception e)
-            { }
+            {
+                MyCommon.ShowErrorMsg(e.Message);
+                return;
+            }
             printTool.PrintDialog();
         }
         //--------------------------------------------------------------------------

@@ -112,8 +112,10 @@ namespace Ten95_Mate
             {
                 rprt_1094_C.CreateDocument();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                MyCommon.ShowErrorMsg(e.Message);
+                return;
             }
             printtool.PrintDialog();
         }

@@ -205,7 +205,7 @@ namespace Ten95_Mate
                 UpdateInfo updateInfo = new UpdateInfo();
 
                 // Download the config file.
-                string strUpdateInfoFilePath = MyCommon.GetProgramCommonDocumentsFolderPath(2018) + "\\UpdateInfo.xml";
+                string strUpdateInfoFilePath = MyCommon.GetProgramCommonDocumentsFolderPath(MyCommon.nTaxYear) + "\\UpdateInfo.xml";
                 DownloadUpdateInfoFile(UpdateInfoURL, 
                     strUpdateInfoFilePath);
 
@@ -255,7 +255,7 @@ namespace Ten95_Mate
                         Path.GetDirectoryName(Application.ExecutablePath
                        );
 
-                    string strUpdateConfigFilePath = MyCommon.GetProgramCommonDocumentsFolderPath(2018) + "\\" + strUpdateConfigFileName;
+                    string strUpdateConfigFilePath = MyCommon.GetProgramCommonDocumentsFolderPath(MyCommon.nTaxYear) + "\\" + strUpdateConfigFileName;
 
                     if (File.Exists(strUpdateConfigFilePath))
                     {

@@ -164,7 +164,7 @@ namespace Ten95_Mate
             string strError = "";
 
             //********************************************
-            string strCompaniesMainDataFolder = MyCommon.GetProgramCommonDocumentsFolderPath( 2018 );
+            string strCompaniesMainDataFolder = MyCommon.GetProgramCommonDocumentsFolderPath( MyCommon.nTaxYear );
             string strDefaultMasterDataBasePath_Distrib = MyCommon.GetDefaultMasterDataBasePath_FromCommonDocumentsFolder();
 
 

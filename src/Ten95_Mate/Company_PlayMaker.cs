@@ -1232,7 +1232,7 @@ namespace Ten95_Mate
             }
             //
             // Initialize group.
-            for (int iCount = 0; iCount < 30; iCount++)
+            for (int iCount = 0; iCount < Company_Edit.nMaximumGroupMembersOnForm; iCount++)
             {
                 // Member slots are numbered from 1 to 30, using the same naming as the fill loop
                 // below.

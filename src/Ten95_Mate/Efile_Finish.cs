@@ -318,7 +318,7 @@ namespace Ten95_Mate
 
             // These fixed year strings feed only the two testing labels. The production label
             // carries its own fixed text.
-            string strPreviousTaxYear = 2018.ToString();
+            string strPreviousTaxYear = MyCommon.nTaxYear.ToString();
             string strTaxYear = 2019.ToString();
 
             Stream instructionsStream = null;

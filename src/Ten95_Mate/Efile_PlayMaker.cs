@@ -1298,7 +1298,7 @@ namespace Ten95_Mate
             }
 
             // Some other business rule: ACA-19161
-            for (int i = 0; i < 30; i++)
+            for (int i = 0; i < Company_Edit.nMaximumGroupMembersOnForm; i++)
             {
                 // Thirty member slots are scanned. Slots with an empty name are skipped, and the
                 // EIN is taken as stored, even when empty.
@@ -1351,7 +1351,7 @@ namespace Ten95_Mate
             uint uiIndex = 1;
 
             // Production lists all 1095-C records, correction lists only the corrected ones
-            if ((int)fileConentType == (int)FileConentType.Production)
+            if (fileConentType == FileConentType.Production)
             {
                 // This is for regular transmissions. List all 1095-C records
                 if (dtPrintingTable.Rows.Count > 0)

@@ -500,7 +500,7 @@ namespace Ten95_Mate
 
             {
 
-                dr = (DataRow)table_Employees.NewEmployeesRow();
+                dr = table_Employees.NewEmployeesRow();
 
                 // The ID is assigned right after the row is created, before any other column is
                 // set.
@@ -524,7 +524,7 @@ namespace Ten95_Mate
 
                 // The edited row already belongs to the table, so it is changed in place and not
                 // added again below.
-                dr = (DataRow)table_Employees.Rows[nRowIndex];
+                dr = table_Employees.Rows[nRowIndex];
 
             }
 
@@ -1371,7 +1371,7 @@ namespace Ten95_Mate
 
                     nSafeHarborColumnName += "All";
 
-                    nMonthNumber = 0;
+                    nMonthNumber = MyCommon.nAllMonthNumber;
 
                 }
 

@@ -1332,7 +1332,7 @@ namespace Ten95_Mate
 				// The prompt stays away until three days have passed. Example: a backup recorded
 				// on day 10 suppresses it on days 10, 11 and 12. On day 13, today is no longer
 				// earlier than day 10 plus 3, so it asks.
-				if( dt.Date < dtLastBackupDate.AddDays( 3 ) )
+				if( dt.Date < dtLastBackupDate.AddDays( MyCommon.nAutomaticBackupPromptPeriod ) )
 				{
 					bShowBackupMessage = false;
 				}
@@ -1698,7 +1698,7 @@ namespace Ten95_Mate
             }
 
             //********************
-            this.Text = strAppTitle + " - 1095 Mate " + 2018.ToString();
+            this.Text = strAppTitle + " - 1095 Mate " + MyCommon.nTaxYear.ToString();
         }
 		//**************************************************************************************************
 		private void WriteApplicationInfoToRegistry()
@@ -1987,7 +1987,7 @@ namespace Ten95_Mate
             Efile_RegisterTCC frmTCC;
 
             //******************
-            if( AnnouncementCenter.IsMessageVisible( 40, m_frmDataSetMaster ) )
+            if( AnnouncementCenter.IsMessageVisible( AnnouncementCenter.nMessageId_RegisterForTCC_2018, m_frmDataSetMaster ) )
             {
                 //******************
                 frmTCC = new Efile_RegisterTCC();
@@ -2001,7 +2001,7 @@ namespace Ten95_Mate
                     // The same number identifies this announcement in the visibility check and
                     // when saving. The two must match, or the "do not show again" choice would not
                     // hide it.
-                    AnnouncementCenter.SaveMessageStatus( 40, false, m_frmDataSetMaster );
+                    AnnouncementCenter.SaveMessageStatus( AnnouncementCenter.nMessageId_RegisterForTCC_2018, false, m_frmDataSetMaster );
                 }
             }
 
@@ -2018,7 +2018,7 @@ namespace Ten95_Mate
             if( !ApplicationLicense.IsDemoVersion() &&
                 MyCommon.DoesPreviousYearInstallationExist() &&
                 !MyCommon.DidUserImportPreviousYear() &&
-                AnnouncementCenter.IsMessageVisible( 41, m_frmDataSetMaster ) )
+                AnnouncementCenter.IsMessageVisible( AnnouncementCenter.nMessageId_ImportPrevYearReminder_2018, m_frmDataSetMaster ) )
             {
                 //******************
                 frm2 = new ImportPrevYearReminderDialog( "1095 Mate has detected that you have not imported last year companies.\n\nWould you like to do that now?", "Attention", "Do not show again" );
@@ -2067,7 +2067,7 @@ namespace Ten95_Mate
                 if( frm2.IsCheckBoxChecked )
                 {
                     // Saved as soon as the box is ticked, whether or not the rollover ran.
-                    AnnouncementCenter.SaveMessageStatus( 41, false, m_frmDataSetMaster );
+                    AnnouncementCenter.SaveMessageStatus( AnnouncementCenter.nMessageId_ImportPrevYearReminder_2018, false, m_frmDataSetMaster );
                 }
             }
         }
@@ -2169,7 +2169,7 @@ namespace Ten95_Mate
                 System.DateTime dt = System.DateTime.Now;
                 // Example: with a check recorded on day 1, day 6 is the first day that is not
                 // earlier than day 1 plus 5, so the question comes back from day 6 on.
-                if( dt.Date < dtLastUpdateCheck.AddDays( 5 ) )
+                if( dt.Date < dtLastUpdateCheck.AddDays( MyCommon.nAutomaticUpdateCheckPeriod ) )
                 {
                     bShowCheckMessage = false;
                 }

@@ -272,7 +272,7 @@ namespace Ten95_Mate
             // There are thirty member rows. Array index 0 to 29 maps to name suffix 1 to 30, so
             // iLine 0 binds "xrLabel_Name_1" and "xrLabel_EIN_1". The bound must match the
             // length-30 arrays.
-            for (int iLine = 0; iLine < 30; iLine++)
+            for (int iLine = 0; iLine < Company_Edit.nMaximumGroupMembersOnForm; iLine++)
             {
                 string strLineNameSuffix = (iLine + 1).ToString();
 
@@ -361,8 +361,8 @@ namespace Ten95_Mate
             /// <summary>
             /// Thirty member slots; index 0 holds suffix 1.
             /// </summary>
-            internal DataColumn[] arrdc_AggregatedAleGroup_Name_ = new DataColumn[30];
-            internal DataColumn[] arrdc_AggregatedAleGroup_EIN_ = new DataColumn[30];
+            internal DataColumn[] arrdc_AggregatedAleGroup_Name_ = new DataColumn[Company_Edit.nMaximumGroupMembersOnForm];
+            internal DataColumn[] arrdc_AggregatedAleGroup_EIN_ = new DataColumn[Company_Edit.nMaximumGroupMembersOnForm];
 
             internal Form_1094_C_PrintingTable()
             {
@@ -552,7 +552,7 @@ namespace Ten95_Mate
                 }
                 // Index 0 gets suffix 1, so columns run from "AggregatedAleGroup_Name_1" to
                 // "AggregatedAleGroup_Name_30".
-                for (int iLine = 0; iLine < 30; iLine++)
+                for (int iLine = 0; iLine < Company_Edit.nMaximumGroupMembersOnForm; iLine++)
                 {
                     string strLineNameSuffix = (iLine + 1).ToString();
                     string strColumnName = "";

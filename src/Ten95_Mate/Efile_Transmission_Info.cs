@@ -226,27 +226,27 @@ namespace Ten95_Mate
             bCancelClose = false;
 
             // first clear all Error messages (over a copy: under Mono SetError adds its icon to the same Controls)
-            foreach (Control exg in this.groupBox_Transmitter.Controls.Cast<Control>().ToList())
+            foreach (Control ctrl in this.groupBox_Transmitter.Controls.Cast<Control>().ToList())
             {
                 // Errors from an earlier OK attempt are cleared first, so fields fixed since then
                 // no longer show a mark.
-                ep1.SetError(exg, "");
+                ep1.SetError(ctrl, "");
             }
-            foreach (Control exg in this.groupBox_CorrespondenceInformation.Controls.Cast<Control>().ToList())
+            foreach (Control ctrl in this.groupBox_CorrespondenceInformation.Controls.Cast<Control>().ToList())
             {
-                ep1.SetError(exg, "");
+                ep1.SetError(ctrl, "");
             }
-            foreach (Control exg in this.groupBox_Output.Controls.Cast<Control>().ToList())
+            foreach (Control ctrl in this.groupBox_Output.Controls.Cast<Control>().ToList())
             {
-                ep1.SetError(exg, "");
+                ep1.SetError(ctrl, "");
             }
-            foreach (Control exg in this.groupBox_Certify.Controls.Cast<Control>().ToList())
+            foreach (Control ctrl in this.groupBox_Certify.Controls.Cast<Control>().ToList())
             {
-                ep1.SetError(exg, "");
+                ep1.SetError(ctrl, "");
             }
 
             // Validate the text boxes.
-            foreach (Control exg in new Control[]
+            foreach (Control ctrl in new Control[]
             { 
                 this.textEdit_Transmitter_TCC, 
                 this.textEdit_Transmitter_Name1,
@@ -262,12 +262,12 @@ namespace Ten95_Mate
             {
                 // Visible is false when the parent group box is hidden. This skips the
                 // correspondence fields for content types that hide that group.
-                if (exg.Visible)
+                if (ctrl.Visible)
                 {
-                    if (exg.Text == "")
+                    if (ctrl.Text == "")
                     {
                         bCancelClose = true;
-                        ep1.SetError(exg, "Can't be empty");
+                        ep1.SetError(ctrl, "Can't be empty");
                     }
                 }
             }

@@ -1602,8 +1602,7 @@ namespace Ten95_Mate
 				{
 					// Third try: the sample company is copied from the embedded resource into the
 					// folder picked above and then opened.
-					string ds1erp = MyCommon.strCurrentCompaniesPath;
-					String myCompanyFilePath = ds1erp + "\\" + MyCommon.strCurrentCompanyName + ".TMD";
+					String myCompanyFilePath = MyCommon.strCurrentCompaniesPath + "\\" + MyCommon.strCurrentCompanyName + ".TMD";
 
 					//********************
 					MyCommon.strCurrentDataBasePath = myCompanyFilePath;

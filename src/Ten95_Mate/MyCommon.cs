@@ -1208,11 +1208,9 @@ namespace Ten95_Mate
 
         internal static string ConcatinateName(string str_Name_First, string str_Name_Mid, string str_Name_Last, string str_Name_Suffix)
         {
-            string ConcatedName = "";
             // Blank parts still add their separating spaces. For example, "Ann", "", "Lee", ""
             // gives "Ann  Lee ".
-            ConcatedName = string.Concat(str_Name_First + " " + str_Name_Mid + " " + str_Name_Last + " " + str_Name_Suffix);
-            return ConcatedName;
+            return str_Name_First + " " + str_Name_Mid + " " + str_Name_Last + " " + str_Name_Suffix;
         }
 
         internal static void FillComboBox(ComboBox comboBox_Control, List<MyComboBoxItem> arrItem)

@@ -475,7 +475,7 @@ namespace Ten95_Mate
             catch (Exception ex)
             {
                 // Any exception is shown to the user, and the method returns false.
-                MessageBox.Show(ex.Message, "Edit Company", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MyCommon.ShowErrorMsg(ex.Message);
                 bUserProceeded = false;
             }
             return bUserProceeded;

@@ -1822,9 +1822,8 @@ namespace Ten95_Mate
                         strPreviousYear_CompaniesPath = (string)InfoDataKey.GetValue(strValueName);
                     }
 
-                    // A key or value that is missing leaves the path null rather than "", so this
-                    // check does not catch it.
-                    if ("" == strPreviousYear_CompaniesPath)
+                    // A value that is missing leaves the path null rather than "".
+                    if (string.IsNullOrEmpty(strPreviousYear_CompaniesPath))
                     {
                         bRetVal = false;
                     }
@@ -1865,7 +1864,7 @@ namespace Ten95_Mate
                         strCurrentYear_CompaniesPath = (string)InfoDataKey.GetValue(strValueName);
                     }
 
-                    if ("" == strCurrentYear_CompaniesPath)
+                    if (string.IsNullOrEmpty(strCurrentYear_CompaniesPath))
                     {
                         bRetVal = false;
                     }

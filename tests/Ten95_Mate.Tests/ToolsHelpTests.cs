@@ -155,23 +155,35 @@ namespace Ten95_Mate.Tests
         }
 
         [Fact]
-        public void RolloverWithoutLastYearsRegistryKeySaysSoAndCopiesNothing()
+        public void RolloverWithoutLastYearsRegistryKeyOrValueSaysSoAndCopiesNothing()
         {
-            TestApp.Run(() =>
+            try
+            {
+                TestApp.Run(() =>
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(strPrevYearKey, false);
+                    var frm = TestApp.StartMainWindow();
+                    // First without last year's key, then with the key but no companies path in it.
+                    foreach (bool bKeyExists in new[] { false, true })
+                    {
+                        if (bKeyExists) Registry.CurrentUser.CreateSubKey(strPrevYearKey).Close();
+                        string summary = null, detail = null;
+                        TestApp.Dialogs.Then<RolloverDataLastYear>(f => f.DialogResult = DialogResult.OK)
+                                       .Then<MultiLineErrorMessageDialog>(f => { summary = f.label_Summary.Text; detail = f.textBox_DialogMessage.Text; f.DialogResult = DialogResult.OK; });
+                        TestApp.Click(frm, "Tools_RolloverDatafromLastYear_ItemClick");
+
+                        Assert.Equal("No files were imported.", summary);
+                        Assert.Contains("1095 Mate failed to locate previous year companies folder.", detail);
+                        Assert.Equal(MyCommon.strSampleCompanyName, MyCommon.strCurrentCompanyName);
+                        Assert.False(Directory.Exists(ProgramFolder.Companies + "/BeforeImport_2017"));
+                        Assert.False(MyCommon.DidUserImportPreviousYear());
+                    }
+                });
+            }
+            finally
             {
                 Registry.CurrentUser.DeleteSubKeyTree(strPrevYearKey, false);
-                var frm = TestApp.StartMainWindow();
-                string summary = null, detail = null;
-                TestApp.Dialogs.Then<RolloverDataLastYear>(f => f.DialogResult = DialogResult.OK)
-                               .Then<MultiLineErrorMessageDialog>(f => { summary = f.label_Summary.Text; detail = f.textBox_DialogMessage.Text; f.DialogResult = DialogResult.OK; });
-                TestApp.Click(frm, "Tools_RolloverDatafromLastYear_ItemClick");
-
-                Assert.Equal("No files were imported.", summary);
-                Assert.Contains("1095 Mate failed to locate previous year companies folder.", detail);
-                Assert.Equal(MyCommon.strSampleCompanyName, MyCommon.strCurrentCompanyName);
-                Assert.False(Directory.Exists(ProgramFolder.Companies + "/BeforeImport_2017"));
-                Assert.False(MyCommon.DidUserImportPreviousYear());
-            });
+            }
         }
 
         /// <summary>

@@ -200,9 +200,9 @@ namespace Ten95_Mate
             Assembly MyAssembly = Assembly.GetExecutingAssembly();
 
             Stream StreamForResource = MyAssembly.GetManifestResourceStream(strAssemblyAndResourceName);
-            // OpenWrite does not truncate. If an existing destination file is longer than the
-            // resource, its leftover tail bytes remain after the copy.
+            // OpenWrite does not truncate, so an existing destination file is emptied first.
             Stream stream = System.IO.File.OpenWrite(strDestinationFilePath);
+            stream.SetLength(0);
             BufferedStream inStream = new BufferedStream(StreamForResource);
             BufferedStream outStream = new BufferedStream(stream);
             int nBufferSize = 1024;

@@ -26,7 +26,9 @@ namespace Ten95_Mate.Tests
                 TestApp.Run(() =>
                 {
                     string path = Path.Combine(dir, "Master95.DAT");
+                    File.WriteAllBytes(path, new byte[1 << 22]);   // a longer file already there is replaced whole
                     MyCommon.CopyResourceFile("Ten95_Mate.Master95_Distrib.DAT", path);
+                    Assert.Equal(typeof(MyCommon).Assembly.GetManifestResourceStream("Ten95_Mate.Master95_Distrib.DAT").Length, new FileInfo(path).Length);
 
                     var master = LoadMaster(path);
                     Assert.True(AnnouncementCenter.IsMessageVisible(AnnouncementCenter.nMessageId_RegisterForTCC_2018, master));

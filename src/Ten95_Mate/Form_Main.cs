@@ -643,6 +643,8 @@ namespace Ten95_Mate
 				//****************************
 				if( DialogResult.OK == frm.ShowDialog())
                 {
+                    // Kept so that a failed creation can go back to the company that is open now.
+                    string strOldCompanyName = MyCommon.strCurrentCompanyName, strOldDataBasePath = MyCommon.strCurrentDataBasePath;
                     try
                     {
                         //******************************************* Build Connection String
@@ -684,6 +686,12 @@ namespace Ten95_Mate
                     }
                     catch( Exception )
                     {
+                        //******************************************* Restore The Old Company
+                        MyCommon.strCurrentCompanyName = strOldCompanyName;
+                        MyCommon.strCurrentDataBasePath = strOldDataBasePath;
+                        MyCommon.strCnnStringFull = MyCommon.strCnnStringStart + MyCommon.strCurrentDataBasePath + MyCommon.strCnnStringEnd;
+                        LoadCompanyFileDataSets();
+
                         System.Windows.Forms.MessageBox.Show( "1095 Mate can't create this company. Make sure that the disk you want to save the company file on isn't full, write-protected, or damaged.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning );
                     }
 
